@@ -1,0 +1,30 @@
+using System.IO;
+using Google.ProtocolBuffers;
+using libBelridex.utils;
+
+namespace libBelridex.Common.Messages
+{
+    /// <summary>
+    /// Builds an AUDIO_PAUSE command. The handle given to SetHandle selects which stream pauses.
+    /// </summary>
+    public class AudioPauseMsg : MsgWrap
+    {
+        AudioPause.Builder _bapuase;
+
+        public AudioPauseMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.AUDIO_PAUSE)
+        {
+            _bapuase = AudioPause.CreateBuilder();
+        }
+
+        public void SetHandle(uint hndl)
+        {
+            _bapuase.Handle = hndl;
+        }
+        protected override void Attach(Msg.Builder msgBldr)
+        {
+            AudioPause avadd = _bapuase.Build();
+            msgBldr.AudioPause = avadd;
+        }
+    }
+
+}

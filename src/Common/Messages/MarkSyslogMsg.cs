@@ -1,0 +1,33 @@
+using System.IO;
+using libBelridex.utils;
+
+namespace libBelridex.Common.Messages
+{
+    /// <summary>
+    /// Asks the device to write a marker with the given tag into its syslog.
+    /// </summary>
+    public class MarkSyslogMsg : MsgWrap
+    {
+        private readonly SyslogMark.Builder _bvmod;
+
+        public MarkSyslogMsg(Stream outstrm, uint msgID)
+            : base(outstrm, msgID, CmdType.SYSLOG_MARK)
+        {
+            _bvmod = SyslogMark.CreateBuilder();
+        }
+
+        /// <summary>
+        /// A null tag is passed straight to the protobuf builder setter.
+        /// </summary>
+        public void SetTag(string customTag)
+        {
+            _bvmod.Tag = customTag;
+        }
+
+        protected override void Attach(Msg.Builder msgBldr)
+        {
+            SyslogMark syslogM = _bvmod.Build();
+            msgBldr.Syslogmark = syslogM;
+        }
+    }
+}
