@@ -30,11 +30,11 @@ namespace libBelridex.utils {
     }
     
     public static pbd::MessageDescriptor Descriptor {
-      get { return global::CfgApi.internal__static_Cfg_Api_GraphicClearSet__Descriptor; }
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GraphicClearSet__Descriptor; }
     }
     
     protected override pb::FieldAccess.FieldAccessorTable<GraphicClearSet, GraphicClearSet.Builder> InternalFieldAccessors {
-      get { return global::CfgApi.internal__static_Cfg_Api_GraphicClearSet__FieldAccessorTable; }
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GraphicClearSet__FieldAccessorTable; }
     }
     
     public const int HandleFieldNumber = 1;
@@ -691,7 +691,7 @@ namespace libBelridex.utils {
     /// before this type's Descriptor or InternalFieldAccessors is used.
     /// </summary>
     static GraphicClearSet() {
-      object.ReferenceEquals(global::CfgApi.Descriptor, null);
+      object.ReferenceEquals(global::libBelridex.utils.CfgApi.Descriptor, null);
     }
   }
   

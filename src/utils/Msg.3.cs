@@ -4,7 +4,6 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 namespace libBelridex.utils {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class Msg : pb::GeneratedMessage<Msg, Msg.Builder> {
     #region Nested types
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

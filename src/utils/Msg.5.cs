@@ -4,11 +4,6 @@ namespace libBelridex.utils {
   public sealed partial class Msg : pb::GeneratedMessage<Msg, Msg.Builder> {
     public sealed partial class Builder : pb::GeneratedBuilder<Msg, Builder> {
       /// <summary>
-      /// Every accessor below reads or writes this one instance. Each mutator calls PrepareBuilder
-      /// before touching it, and any new mutator must keep that order.
-      /// </summary>
-      private Msg result;
-      /// <summary>
       /// Message ordinal - for roundtrip messages,
       /// response will be sent with the same ordinal value
       /// </summary>

@@ -2,11 +2,9 @@ using pb = global::Google.ProtocolBuffers;
 
 namespace libBelridex.utils
 {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Msg : pb::GeneratedMessage<Msg, Msg.Builder>
     {
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<Msg, Builder>
         {
             public Builder ClearVideoSetMaxToSecondary() {

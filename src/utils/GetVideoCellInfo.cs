@@ -1,0 +1,249 @@
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace libBelridex.utils {
+  #region Messages
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class GetVideoCellInfo : pb::GeneratedMessage<GetVideoCellInfo, GetVideoCellInfo.Builder> {
+    private GetVideoCellInfo() { }
+    private static readonly GetVideoCellInfo defaultInstance = new GetVideoCellInfo().MakeReadOnly();
+    private static readonly string[] _getVideoCellInfoFieldNames = new string[] { "handle" };
+    private static readonly uint[] _getVideoCellInfoFieldTags = new uint[] { 8 };
+    public static GetVideoCellInfo DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override GetVideoCellInfo DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override GetVideoCellInfo ThisMessage {
+      get { return this; }
+    }
+    
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GetVideoCellInfo__Descriptor; }
+    }
+    
+    protected override pb::FieldAccess.FieldAccessorTable<GetVideoCellInfo, GetVideoCellInfo.Builder> InternalFieldAccessors {
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GetVideoCellInfo__FieldAccessorTable; }
+    }
+    
+    private bool hasHandle;
+    private uint handle_;
+    public bool HasHandle {
+      get { return hasHandle; }
+    }
+    [global::System.CLSCompliant(false)]
+    public uint Handle {
+      get { return handle_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasHandle) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _getVideoCellInfoFieldNames;
+      if (hasHandle) {
+        output.WriteUInt32(1, field_names[0], Handle);
+      }
+      UnknownFields.WriteTo(output);
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      if (hasHandle) {
+        size += pb::CodedOutputStream.ComputeUInt32Size(1, Handle);
+      }
+      size += UnknownFields.SerializedSize;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    private GetVideoCellInfo MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(GetVideoCellInfo prototype) {
+      return new Builder(prototype);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilder<GetVideoCellInfo, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(GetVideoCellInfo cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private GetVideoCellInfo result;
+      
+      private GetVideoCellInfo PrepareBuilder() {
+        if (resultIsReadOnly) {
+          GetVideoCellInfo original = result;
+          result = new GetVideoCellInfo();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override GetVideoCellInfo MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::libBelridex.utils.GetVideoCellInfo.Descriptor; }
+      }
+      
+      public override GetVideoCellInfo DefaultInstanceForType {
+        get { return global::libBelridex.utils.GetVideoCellInfo.DefaultInstance; }
+      }
+      
+      public override GetVideoCellInfo BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is GetVideoCellInfo) {
+          return MergeFrom((GetVideoCellInfo) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(GetVideoCellInfo other) {
+        if (other == global::libBelridex.utils.GetVideoCellInfo.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasHandle) {
+          Handle = other.Handle;
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_getVideoCellInfoFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _getVideoCellInfoFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasHandle = input.ReadUInt32(ref result.handle_);
+              break;
+            }
+          }
+        }
+        
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+      
+      
+      [global::System.CLSCompliant(false)]
+      public uint Handle {
+        get { return result.Handle; }
+        set { SetHandle(value); }
+      }
+      [global::System.CLSCompliant(false)]
+      public Builder SetHandle(uint value) {
+        PrepareBuilder();
+        result.hasHandle = true;
+        result.handle_ = value;
+        return this;
+      }
+    }
+    static GetVideoCellInfo() {
+      object.ReferenceEquals(global::libBelridex.utils.CfgApi.Descriptor, null);
+    }
+  }
+  
+  #endregion
+  
+}

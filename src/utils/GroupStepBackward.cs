@@ -1,0 +1,246 @@
+using pb = global::Google.ProtocolBuffers;
+using pbc = global::Google.ProtocolBuffers.Collections;
+using pbd = global::Google.ProtocolBuffers.Descriptors;
+using scg = global::System.Collections.Generic;
+namespace libBelridex.utils {
+  #region Messages
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  public sealed class GroupStepBackward : pb::GeneratedMessage<GroupStepBackward, GroupStepBackward.Builder> {
+    private GroupStepBackward() { }
+    private static readonly GroupStepBackward defaultInstance = new GroupStepBackward().MakeReadOnly();
+    private static readonly string[] _groupStepBackwardFieldNames = new string[] { "anchor" };
+    private static readonly uint[] _groupStepBackwardFieldTags = new uint[] { 8 };
+    public static GroupStepBackward DefaultInstance {
+      get { return defaultInstance; }
+    }
+    
+    public override GroupStepBackward DefaultInstanceForType {
+      get { return DefaultInstance; }
+    }
+    
+    protected override GroupStepBackward ThisMessage {
+      get { return this; }
+    }
+    
+    public static pbd::MessageDescriptor Descriptor {
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GroupStepBackward__Descriptor; }
+    }
+    
+    protected override pb::FieldAccess.FieldAccessorTable<GroupStepBackward, GroupStepBackward.Builder> InternalFieldAccessors {
+      get { return global::libBelridex.utils.CfgApi.internal__static_Cfg_Api_GroupStepBackward__FieldAccessorTable; }
+    }
+    
+    private bool hasAnchor;
+    private long anchor_;
+    public bool HasAnchor {
+      get { return hasAnchor; }
+    }
+    public long Anchor {
+      get { return anchor_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        if (!hasAnchor) return false;
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _groupStepBackwardFieldNames;
+      if (hasAnchor) {
+        output.WriteInt64(1, field_names[0], Anchor);
+      }
+      UnknownFields.WriteTo(output);
+    }
+    
+    private int memoizedSerializedSize = -1;
+    public override int SerializedSize {
+      get {
+        int size = memoizedSerializedSize;
+        if (size != -1) return size;
+        return CalcSerializedSize();
+      }
+    }
+
+    private int CalcSerializedSize() {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      if (hasAnchor) {
+        size += pb::CodedOutputStream.ComputeInt64Size(1, Anchor);
+      }
+      size += UnknownFields.SerializedSize;
+      memoizedSerializedSize = size;
+      return size;
+    }
+    private GroupStepBackward MakeReadOnly() {
+      return this;
+    }
+    
+    public static Builder CreateBuilder() { return new Builder(); }
+    public override Builder ToBuilder() { return CreateBuilder(this); }
+    public override Builder CreateBuilderForType() { return new Builder(); }
+    public static Builder CreateBuilder(GroupStepBackward prototype) {
+      return new Builder(prototype);
+    }
+    
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class Builder : pb::GeneratedBuilder<GroupStepBackward, Builder> {
+      protected override Builder ThisBuilder {
+        get { return this; }
+      }
+      public Builder() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+      }
+      internal Builder(GroupStepBackward cloneFrom) {
+        result = cloneFrom;
+        resultIsReadOnly = true;
+      }
+      
+      private bool resultIsReadOnly;
+      private GroupStepBackward result;
+      
+      private GroupStepBackward PrepareBuilder() {
+        if (resultIsReadOnly) {
+          GroupStepBackward original = result;
+          result = new GroupStepBackward();
+          resultIsReadOnly = false;
+          MergeFrom(original);
+        }
+        return result;
+      }
+      
+      public override bool IsInitialized {
+        get { return result.IsInitialized; }
+      }
+      
+      protected override GroupStepBackward MessageBeingBuilt {
+        get { return PrepareBuilder(); }
+      }
+      
+      public override Builder Clear() {
+        result = DefaultInstance;
+        resultIsReadOnly = true;
+        return this;
+      }
+      
+      public override Builder Clone() {
+        if (resultIsReadOnly) {
+          return new Builder(result);
+        } else {
+          return new Builder().MergeFrom(result);
+        }
+      }
+      
+      public override pbd::MessageDescriptor DescriptorForType {
+        get { return global::libBelridex.utils.GroupStepBackward.Descriptor; }
+      }
+      
+      public override GroupStepBackward DefaultInstanceForType {
+        get { return global::libBelridex.utils.GroupStepBackward.DefaultInstance; }
+      }
+      
+      public override GroupStepBackward BuildPartial() {
+        if (resultIsReadOnly) {
+          return result;
+        }
+        resultIsReadOnly = true;
+        return result.MakeReadOnly();
+      }
+      
+      public override Builder MergeFrom(pb::IMessage other) {
+        if (other is GroupStepBackward) {
+          return MergeFrom((GroupStepBackward) other);
+        } else {
+          base.MergeFrom(other);
+          return this;
+        }
+      }
+      
+      public override Builder MergeFrom(GroupStepBackward other) {
+        if (other == global::libBelridex.utils.GroupStepBackward.DefaultInstance) return this;
+        PrepareBuilder();
+        if (other.HasAnchor) {
+          Anchor = other.Anchor;
+        }
+        this.MergeUnknownFields(other.UnknownFields);
+        return this;
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input) {
+        return MergeFrom(input, pb::ExtensionRegistry.Empty);
+      }
+      
+      public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+        PrepareBuilder();
+        pb::UnknownFieldSet.Builder unknownFields = null;
+        uint tag;
+        string field_name;
+        while (input.ReadTag(out tag, out field_name)) {
+          if(tag == 0 && field_name != null) {
+            int field_ordinal = global::System.Array.BinarySearch(_groupStepBackwardFieldNames, field_name, global::System.StringComparer.Ordinal);
+            if(field_ordinal >= 0)
+              tag = _groupStepBackwardFieldTags[field_ordinal];
+            else {
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              continue;
+            }
+          }
+          switch (tag) {
+            case 0: {
+              throw pb::InvalidProtocolBufferException.InvalidTag();
+            }
+            default: {
+              if (pb::WireFormat.IsEndGroupTag(tag)) {
+                if (unknownFields != null) {
+                  this.UnknownFields = unknownFields.Build();
+                }
+                return this;
+              }
+              if (unknownFields == null) {
+                unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
+              }
+              ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
+              break;
+            }
+            case 8: {
+              result.hasAnchor = input.ReadInt64(ref result.anchor_);
+              break;
+            }
+          }
+        }
+        
+        if (unknownFields != null) {
+          this.UnknownFields = unknownFields.Build();
+        }
+        return this;
+      }
+      
+      
+      public long Anchor {
+        get { return result.Anchor; }
+        set { SetAnchor(value); }
+      }
+      public Builder SetAnchor(long value) {
+        PrepareBuilder();
+        result.hasAnchor = true;
+        result.anchor_ = value;
+        return this;
+      }
+    }
+    static GroupStepBackward() {
+      object.ReferenceEquals(global::libBelridex.utils.CfgApi.Descriptor, null);
+    }
+  }
+  
+  #endregion
+  
+}
