@@ -39,6 +39,15 @@ namespace Google.ProtocolBuffers
             get { return unknownFields; }
             internal set { unknownFields = value; }
         }
+
+        public byte[] ToByteArray()
+        {
+            MemoryStream stream = new MemoryStream();
+            CodedOutputStream output = CodedOutputStream.CreateInstance(stream);
+            WriteTo(output);
+            output.Flush();
+            return stream.ToArray();
+        }
     }
 
     public abstract class GeneratedBuilder<TMessage, TBuilder> : IBuilder
