@@ -2661,21 +2661,21 @@ namespace libBelridex
                                         $"Video Event: received status {rm.Status} for handle {handle} from Tombstone {_dest}");
                     if (_eventListener != null)
                     {
-                        if (rm.Status == (int)VideoEvent.EVENT_VIDEO_CELL_CHANGE)
+                        if (rm.Status == (int)VideoEvent.VEVENT_VCELLCHANGED)
                         {
                             if(rm.HasVideoCellChange)
                                 _evtBroadcaster.QueueVideoCellEvent(_eventListener, name, handle, rm.VideoCellChange);
                             else
                                 _logger?.AddErrorLogEntry($"Video Error: received status {rm.Status} for handle {handle}");
                         }
-                        else if (rm.Status == (int)VideoEvent.EVENT_VIDEO_PTS_INCREMENT)
+                        else if (rm.Status == (int)VideoEvent.VEVENT_TIMESTAMP)
                         {
                             if(rm.HasTimestamp)
                                 _evtBroadcaster.QueueTimestampEvent(_eventListener, handle, rm.Timestamp.TimeInMs);
                             else
                                 _logger?.AddErrorLogEntry($"Video Error: received status {rm.Status} for handle {handle}");
                         }
-                        else if (rm.Status == (int)VideoEvent.EVENT_VIDEO_BUFFERING)
+                        else if (rm.Status == (int)VideoEvent.VEVENT_BUFFERING)
                         {
                             if (rm.HasBuffering)
                                 _evtBroadcaster.QueueBufferingEvent(_eventListener,
@@ -2686,7 +2686,7 @@ namespace libBelridex
                             else
                                 _logger?.AddErrorLogEntry($"Video Error: received status {rm.Status} for handle {handle}");
                         }
-                        else if (rm.Status == (int)VideoEvent.EVENT_VIDEO_LINE_CROSSED)
+                        else if (rm.Status == (int)VideoEvent.VEVENT_LINE_COUNTERS_CHANGED)
                         {
                            // Line-crossed events are passed on without checking that the counter
                            // field is present.
@@ -2947,10 +2947,10 @@ namespace libBelridex
                         _logger?.AddErrorLogEntry(
                                         $"Exception occurred during tombstone socket send: {e} : {e.StackTrace}");
                         ResponseMessageWrap rm = new ResponseMessageWrap(null, msg.GetMsgID());
-                        rm.SetStatus((int)Status.COMM_ERROR);
+                        rm.SetStatus((int)Status.SENDERROR);
                         rv = rm.Build();
                         // A failed write counts as a lost link. The socket is dropped, and a
-                        // COMM_ERROR reply is returned without waiting.
+                        // SENDERROR reply is returned without waiting.
                         _se.OnSocketDisconnect();
                     }
                     _se.SetBlockingStatus(false);

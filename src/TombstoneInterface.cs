@@ -3,7 +3,6 @@ using libBelridex.Iptz;
 using libBelridex.Responses;
 using libBelridex.StreamSettings;
 using libBelridex.utils;
-using Option;
 using System;
 using System.Collections.Generic;
 using System.Net;

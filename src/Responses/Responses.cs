@@ -34,7 +34,7 @@ namespace libBelridex.Responses {
         public ProcessAddResponse( Status result ) : this( result, default ) {}
         public ProcessAddResponse(Status result, Option<uint> newProcessHandle ) : base( result ) {
             // Rule: an Ok result must carry a handle. A failed result may carry one or not.
-            if(result == Status.Belridex_Status_Ok && !newProcessHandle.HasValue) {
+            if(result == Status.OK && !newProcessHandle.HasValue) {
                 throw new ArgumentException("ProcessAddResponse must have a valid process handle if it succeeded.");
             }
             _newProcessHandle = newProcessHandle;

@@ -39,6 +39,10 @@ namespace libBelridex.utils {
     public int HandlesCount {
       get { return handles_.Count; }
     }
+    [global::System.CLSCompliant(false)]
+    public uint GetHandles(int index) {
+      return handles_[index];
+    }
     
     public override bool IsInitialized {
       get {

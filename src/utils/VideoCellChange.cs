@@ -329,6 +329,13 @@ namespace libBelridex.utils {
         result.position_ = value;
         return this;
       }
+      public Builder SetPosition(global::libBelridex.utils.Coordinates.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasPosition = true;
+        result.position_ = builderForValue.Build();
+        return this;
+      }
       public Builder MergePosition(global::libBelridex.utils.Coordinates value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
@@ -351,6 +358,13 @@ namespace libBelridex.utils {
         PrepareBuilder();
         result.hasSize = true;
         result.size_ = value;
+        return this;
+      }
+      public Builder SetSize(global::libBelridex.utils.Size.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasSize = true;
+        result.size_ = builderForValue.Build();
         return this;
       }
       public Builder MergeSize(global::libBelridex.utils.Size value) {
@@ -377,6 +391,13 @@ namespace libBelridex.utils {
         result.cropPosition_ = value;
         return this;
       }
+      public Builder SetCropPosition(global::libBelridex.utils.Coordinates.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasCropPosition = true;
+        result.cropPosition_ = builderForValue.Build();
+        return this;
+      }
       public Builder MergeCropPosition(global::libBelridex.utils.Coordinates value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
@@ -399,6 +420,13 @@ namespace libBelridex.utils {
         PrepareBuilder();
         result.hasCropSize = true;
         result.cropSize_ = value;
+        return this;
+      }
+      public Builder SetCropSize(global::libBelridex.utils.Size.Builder builderForValue) {
+        pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
+        PrepareBuilder();
+        result.hasCropSize = true;
+        result.cropSize_ = builderForValue.Build();
         return this;
       }
       public Builder MergeCropSize(global::libBelridex.utils.Size value) {
