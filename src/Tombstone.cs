@@ -1294,10 +1294,10 @@ namespace libBelridex
             VideoSnapshotResponse response = null;
             try
             {
-                // After cancellation SendMessageAsync returns null. Reading the status of that
-                // null raises NullReferenceException, which the AggregateException handler does
-                // not catch.
+                // After cancellation SendMessageAsync returns null: no reply came, so the result
+                // is TIME_OUT.
                 ResponseMsg rm = await SendMessageAsync(tok, msg);
+                if (rm == null) return new VideoSnapshotResponse(Status.TIME_OUT);
                 var rs = (Status)rm.Status;
                 if (rs == Status.OK && rm.HasName && rm.HasLongIntValue)
                 {

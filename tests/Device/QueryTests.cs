@@ -1,9 +1,5 @@
 using System;
-using System.Windows;
-using Common;
 using DeviceStandIn;
-using libBelridex.Common;
-using libBelridex.StreamSettings;
 using libBelridex.utils;
 using Xunit;
 
@@ -11,11 +7,6 @@ namespace libBelridex.Tests.Device
 {
     public class QueryTests
     {
-        internal static RtspStreamSettings Rtsp(string url = "rtsp://127.0.0.1/live", uint layer = 0) =>
-            new RtspStreamSettings(url, null, null, StartUpMode.PRIMARY_IFRAME, layer, new Int32Rect(10, 20, 640, 480),
-                PlayState.Default, 0, PipelineTemplate.getPipelineTemplateObject("default"),
-                false, true, false, false, false, false, false, false, 1500);
-
         [Fact]
         public void QueriesReadTheUnitsState()
         {
@@ -25,8 +16,8 @@ namespace libBelridex.Tests.Device
                 using (var client = Client.Locked(unit))
                 {
                     var tombstone = client.Unit;
-                    var first = tombstone.videoAdd(Rtsp()).NewProcessHandle.Value;
-                    var second = tombstone.videoAdd(Rtsp()).NewProcessHandle.Value;
+                    var first = tombstone.videoAdd(UnitTestBase.Rtsp()).NewProcessHandle.Value;
+                    var second = tombstone.videoAdd(UnitTestBase.Rtsp()).NewProcessHandle.Value;
                     uint layer = 0;
                     Assert.Equal(Status.OK, tombstone.layerAdd(0, 0, 100, 50, ref layer));
 
