@@ -61,7 +61,7 @@ namespace libBelridex {
         /// <param name="dest">IP address and port of tombstone</param>
         /// <returns>Tombstone interface</returns>
         public TombstoneInterface AddTombstone(IPEndPoint dest, LoggerUtil logger) {
-            var newTombstone = new Tombstone(_tombstoneEventBroadcaster, dest, logger);
+            var newTombstone = new Tombstone(_tombstoneEventBroadcaster, dest, logger, _belridexEventInterface);
             // Locking only the Add keeps the Tombstone construction outside the lock.
             lock (_tombstoneList) {
                 _tombstoneList.Add(newTombstone);

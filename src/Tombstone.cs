@@ -63,6 +63,7 @@ namespace libBelridex
         private readonly LoggerUtil _logger;
         private readonly IPEndPoint _dest;
         private readonly TombstoneEventBroadcaster _evtBroadcaster;
+        private readonly BelridexEventInterface _belridexListener;
         /// <summary>
         /// Next message ID to hand out. It is only incremented, and replies are matched back to
         /// requests by this value.
@@ -75,9 +76,11 @@ namespace libBelridex
         /// <summary>
         /// Builds the client without touching the network; connectReq opens the socket.
         /// </summary>
-        public Tombstone(TombstoneEventBroadcaster evtBroadcaster, IPEndPoint dest, LoggerUtil logger)
+        public Tombstone(TombstoneEventBroadcaster evtBroadcaster, IPEndPoint dest, LoggerUtil logger,
+                         BelridexEventInterface belridexListener)
         {
             _evtBroadcaster = evtBroadcaster;
+            _belridexListener = belridexListener;
             _dest = dest;
             _logger = logger;
             // The seed comes from the address bytes, so two clients for the same address start
@@ -428,12 +431,14 @@ namespace libBelridex
             keepAliveTimer.Start();
             if (_eventListener != null)
                 _evtBroadcaster.QueueConnected(_eventListener, RemoteEndPoint);
+            _evtBroadcaster.QueueDiscovered(_belridexListener, this);
         }
 
         public virtual void TombstoneSocketDisconnectEvent(object context)
         {
             if (_eventListener != null)
                 _evtBroadcaster.QueueDisconnected(_eventListener);
+            _evtBroadcaster.QueueConnectionLost(_belridexListener, this);
         }
         #endregion
 
@@ -647,7 +652,7 @@ namespace libBelridex
             var buffer = Enumerable.Repeat((byte)0x00, paddedSize * 2).ToArray();
             int bytesEncoded = blowfishEncode(authentication, buffer, 8); // divisor
 
-            _logger.AddInfoLogEntry($"updateAuthentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
+            _logger?.AddInfoLogEntry($"updateAuthentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
 
             uint msgID = GetNextMessageID();
             var updateMsg = new AuthenticationUpdateMsg(_se.OutputStream, msgID);
@@ -882,7 +887,7 @@ namespace libBelridex
                 var buffer = Enumerable.Repeat((byte)0x00, paddedSize * 2).ToArray();
                 int bytesEncoded = blowfishEncode(authentication, buffer, 8); // divisor
 
-                _logger.AddInfoLogEntry($"videoAdd authentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
+                _logger?.AddInfoLogEntry($"videoAdd authentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
                 addVideo.SetAuthentication(Google.ProtocolBuffers.ByteString.CopyFrom(buffer));
                 Array.Clear(buffer, 0, bytesEncoded);
             }
@@ -2029,7 +2034,7 @@ namespace libBelridex
 
             if (string.IsNullOrWhiteSpace(password))
             {
-                _logger.AddErrorLogEntry("FTP Set Password must be called with a non-zero length, non-whitespace value");
+                _logger?.AddErrorLogEntry("FTP Set Password must be called with a non-zero length, non-whitespace value");
                 return Status.INV_VAL;
             }
 
@@ -2037,7 +2042,7 @@ namespace libBelridex
             {
                 var encryptedBytes = GetBlowfishBytesFromString(password);
 
-                _logger.AddInfoLogEntry(
+                _logger?.AddInfoLogEntry(
                     $"FTP Set Password Tombstone {_dest} on thread {Thread.CurrentThread.ManagedThreadId}");
                 var msgID = GetNextMessageID();
                 var ftpMessage = new FtpSetPasswordMsg(_se.OutputStream, msgID);
@@ -2048,7 +2053,7 @@ namespace libBelridex
             }
             catch (Exception)
             {
-                _logger.AddInfoLogEntry("FTP Set Password, invalid password string");
+                _logger?.AddInfoLogEntry("FTP Set Password, invalid password string");
                 return Status.INV_VAL;
             }
         }

@@ -138,6 +138,28 @@ namespace libBelridex {
         }
 
         /// <summary>
+        /// Queues the Belridex discovered event and broadcasts it
+        /// </summary>
+        /// <param name="bi">Belridex interface that receives the event</param>
+        /// <param name="ti">The tombstone whose connection came up</param>
+        internal void QueueDiscovered(BelridexEventInterface bi, TombstoneInterface ti) {
+            _eventQueue.Add(new Queueable(() => {
+                bi?.OnDiscovered(ti);
+            }));
+        }
+
+        /// <summary>
+        /// Queues the Belridex connection lost event and broadcasts it
+        /// </summary>
+        /// <param name="bi">Belridex interface that receives the event</param>
+        /// <param name="ti">The tombstone whose connection dropped</param>
+        internal void QueueConnectionLost(BelridexEventInterface bi, TombstoneInterface ti) {
+            _eventQueue.Add(new Queueable(() => {
+                bi?.OnConnectionLost(ti);
+            }));
+        }
+
+        /// <summary>
         /// Queues the tombstone event and broadcasts it
         /// </summary>
         /// <param name="ti">Interface that receives the event</param>

@@ -20,6 +20,7 @@ namespace libBelridex.Tests.Device
 
                 Assert.Equal(Status.OK, tombstone.connectReq());
                 client.Events.Wait(nameof(Recorder.OnConnected));
+                Assert.Same(tombstone, client.Events.Wait(nameof(Recorder.OnDiscovered)).Args[0]);
 
                 // No traffic for longer than the 4.5 s keep-alive limit: the unit's keep-alives hold the link.
                 Thread.Sleep(6000);
@@ -28,6 +29,7 @@ namespace libBelridex.Tests.Device
 
                 Assert.Equal(Status.OK, tombstone.disconnectReq());
                 client.Events.Wait(nameof(Recorder.OnDisconnected));
+                Assert.Same(tombstone, client.Events.Wait(nameof(Recorder.OnConnectionLost)).Args[0]);
                 Assert.Equal(Status.DISCONNECTED, tombstone.getSystemTime(ref ms));
 
                 Assert.Equal(Status.OK, tombstone.connectReq());
