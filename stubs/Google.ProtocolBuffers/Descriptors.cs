@@ -13,13 +13,8 @@ namespace Google.ProtocolBuffers.Descriptors
 
         private FileDescriptor(Proto.FileDescriptorProto proto)
         {
-            Name = proto.Name;
-            Package = proto.Package;
-            MessageTypes = proto.MessageType.Select(m => new MessageDescriptor(m, this)).ToList().AsReadOnly();
+            MessageTypes = proto.MessageType.Select(m => new MessageDescriptor(m)).ToList().AsReadOnly();
         }
-
-        public string Name { get; }
-        public string Package { get; }
 
         /// <summary>
         /// The file's top-level messages, in the order they are declared.
@@ -35,33 +30,28 @@ namespace Google.ProtocolBuffers.Descriptors
 
     public sealed class MessageDescriptor
     {
-        internal MessageDescriptor(Proto.DescriptorProto proto, FileDescriptor file)
+        internal MessageDescriptor(Proto.DescriptorProto proto)
         {
             Name = proto.Name;
-            FullName = string.IsNullOrEmpty(file.Package) ? proto.Name : file.Package + "." + proto.Name;
-            File = file;
         }
 
         public string Name { get; }
-        public string FullName { get; }
-        public FileDescriptor File { get; }
     }
 }
 
 namespace Google.ProtocolBuffers.FieldAccess
 {
     /// <summary>
-    /// Binds a message type to its descriptor and the property names of its fields.
+    /// Binds a message type to its descriptor and the property names of its fields. Nothing here
+    /// reads fields by descriptor, so it keeps only the descriptor.
     /// </summary>
     public sealed class FieldAccessorTable<TMessage, TBuilder>
     {
         public FieldAccessorTable(MessageDescriptor descriptor, string[] propertyNames)
         {
             Descriptor = descriptor;
-            PropertyNames = propertyNames;
         }
 
         public MessageDescriptor Descriptor { get; }
-        public string[] PropertyNames { get; }
     }
 }

@@ -20,11 +20,6 @@ namespace Google.ProtocolBuffers
             return (int)(tag & 7);
         }
 
-        public static int GetTagFieldNumber(uint tag)
-        {
-            return (int)(tag >> 3);
-        }
-
         public static bool IsEndGroupTag(uint tag)
         {
             return GetTagWireType(tag) == EndGroup;

@@ -31,13 +31,27 @@ namespace libBelridex.Tests.Common
         }
 
         [Fact]
-        public void WritesEntriesAtAndAboveItsLevelAndRotatesBySizeAndCount()
+        public void WritesEntriesAtAndAboveItsLevelToFileAndConsoleAndRotates()
         {
             var dir = NewDir();
-            var logger = new LoggerUtil(Config(dir, LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Warning, sizeKB: 1, files: 2));
-            logger.AddInfoLogEntry("info-entry");
-            logger.AddWarningLogEntry("warning-entry");
-            logger.AddErrorLogEntry("error-entry");
+            var config = Config(dir, LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Warning, sizeKB: 1, files: 2);
+            config.LogToConsole = true;
+            var logger = new LoggerUtil(config);
+            var console = new StringWriter();
+            var stdout = Console.Out;
+            Console.SetOut(console);
+            try
+            {
+                logger.AddInfoLogEntry("info-entry");
+                logger.AddWarningLogEntry("warning-entry");
+                logger.AddErrorLogEntry("error-entry");
+            }
+            finally
+            {
+                Console.SetOut(stdout);
+            }
+            Assert.Contains("warning-entry", console.ToString());
+            Assert.DoesNotContain("info-entry", console.ToString());
 
             var first = Directory.GetFiles(dir, "unit*.log").Single();
             var text = ReadShared(first);
