@@ -145,6 +145,8 @@ namespace DeviceStandIn
             }
             if (reboot)
             {
+                // Like a unit going down, the links close a moment after the reply, not at once.
+                Thread.Sleep(500);
                 CloseAll();
             }
         }
