@@ -14,7 +14,7 @@ namespace libBelridex {
         // internal broadcast agent
         private readonly TombstoneEventBroadcaster _tombstoneEventBroadcaster;
         // list of Status enums that should be retried
-        private readonly List<Status> _retryStatuses = new List<Status>();
+        private readonly List<Status> _retryStatuses = new List<Status> { Status.TIME_OUT };
         // list of added tombstones
         private readonly List<Tombstone> _tombstoneList = new List<Tombstone>();
         // logger
@@ -89,8 +89,7 @@ namespace libBelridex {
         }
 
         public bool RetryStatus(libBelridex.utils.Status input) {
-            // The list is never filled in this class, so unless it is populated elsewhere this
-            // returns false for every status.
+            // Only TIME_OUT is in the list: the one status to wait and/or retry.
             return _retryStatuses.Contains(input);
         }
 

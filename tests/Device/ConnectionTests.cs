@@ -53,5 +53,14 @@ namespace libBelridex.Tests.Device
                 Assert.Equal(Status.DISCONNECTED, client.Unit.getSystemTime(ref ms));
             }
         }
+
+        [Fact]
+        public void OnlyTimeOutIsRetried()
+        {
+            var belridex = new Belridex(new Recorder(), null);
+            Assert.True(belridex.RetryStatus(Status.TIME_OUT));
+            Assert.False(belridex.RetryStatus(Status.INV_VAL));
+            belridex.Destruct();
+        }
     }
 }
