@@ -47,8 +47,8 @@ namespace DeviceStandIn
         {
             Settings = settings;
             // Rebuilt, so that a request that lacked them still gives complete replies.
-            Position = Coordinates.CreateBuilder().SetX(settings.Position.X).SetY(settings.Position.Y).Build();
-            Size = Size.CreateBuilder().SetWidth(settings.Size.Width).SetHeight(settings.Size.Height).Build();
+            Position = Unit.Coords(settings.Position.X, settings.Position.Y);
+            Size = Unit.Dims(settings.Size.Width, settings.Size.Height);
             Rotation = settings.Rotation;
         }
 

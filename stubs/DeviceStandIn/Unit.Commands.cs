@@ -379,9 +379,9 @@ namespace DeviceStandIn
         private static ResponseMsg.Builder Push(CmdType cmd, int status) =>
             ResponseMsg.CreateBuilder().SetMsgId(0).SetCmd(cmd).SetStatus(status);
 
-        private static Size Dims(int width, int height) => Size.CreateBuilder().SetWidth(width).SetHeight(height).Build();
+        internal static Size Dims(int width, int height) => Size.CreateBuilder().SetWidth(width).SetHeight(height).Build();
 
-        private static Coordinates Coords(int x, int y) => Coordinates.CreateBuilder().SetX(x).SetY(y).Build();
+        internal static Coordinates Coords(int x, int y) => Coordinates.CreateBuilder().SetX(x).SetY(y).Build();
 
         private static Buffering BufferingOf(long now, int percentFull, bool selfBlocked) =>
             Buffering.CreateBuilder().SetTimeInMs(now).SetPercentFull(percentFull).SetSelfBlocked(selfBlocked).Build();
