@@ -77,67 +77,75 @@ namespace libBelridex.Common
 
         public static void LogVerbose(string s)
         {
-            // LoggerInstance is read twice, each under its own lock. A CloseLogging between the
-            // two reads makes the second one return null.
-            if (LoggerInstance != null)
+            // The instance and its logger are read once, so a CloseLogging on another thread
+            // cannot turn them null between the check and the call.
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Verbose, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Verbose, s);
             }
         }
 
         public static void LogInfo(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Info, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Info, s);
             }
         }
 
         public static void Log(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddGeneralLogEntry(s);
+                logger.AddGeneralLogEntry(s);
             }
         }
 
         public static void LogWarning(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Warning, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Warning, s);
             }
         }
 
         public static void LogError(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Error, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Error, s);
             }
         }
 
         public static void LogCritical(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Critical, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Critical, s);
             }
         }
 
         public static void LogFatal(string s)
         {
-            if (LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (logger != null)
             {
-                LoggerInstance.Logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Fatal, s);
+                logger.AddLogEntry(LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Fatal, s);
             }
         }
 
         public static void SetHeaderString(string hdrstr)
         {
-            if (!s_bLoggingIsClosed && LoggerInstance != null)
+            LoggerUtil logger = LoggerInstance?.Logger;
+            if (!s_bLoggingIsClosed && logger != null)
             {
-                LoggerInstance.Logger.HeaderString = hdrstr;
+                logger.HeaderString = hdrstr;
             }
         }
 
@@ -241,6 +249,9 @@ namespace libBelridex.Common
                     _minlevel = config.Level;
                     break;
                 case LoggerUtil_Level.LoggerUtil_Level_Error: //Only Record Errors
+                    _minlevel = config.Level;
+                    break;
+                case LoggerUtil_Level.LoggerUtil_Level_Critical:
                     _minlevel = config.Level;
                     break;
                 case LoggerUtil_Level.LoggerUtil_Level_Fatal: //ONLY Fatal - might as well turn it off!
@@ -438,7 +449,9 @@ namespace libBelridex.Common
                     if (_criticalResponder!=null) //the responder is possibly null here
                         _criticalResponder(LoggerUtil_Level.LoggerUtil_Level_Fatal, s);
                     // A Fatal entry always ends the process, after the responder has run, if one
-                    // is set.
+                    // is set. Exit runs no finally block, so the shared lock is released first.
+                    if (_globalMutex != null)
+                        _globalMutex.ReleaseMutex();
                     System.Environment.Exit(-3141);
                 }
                 else
@@ -507,6 +520,10 @@ namespace libBelridex.Common
 
             try {
 
+                // The writer of the file rotated away from is closed first, so that file is
+                // released.
+                if (_sw != null)
+                    _sw.Close();
                 // The writer is opened with append set to false, so an existing file of the same
                 // name is truncated.
                 _sw = new System.IO.StreamWriter(name, false, System.Text.Encoding.ASCII);

@@ -69,6 +69,8 @@ namespace libBelridex.Tests.Common
             Assert.Equal(2, files.Length);
             Assert.DoesNotContain(first, files);
             Assert.All(files, f => Assert.True(new FileInfo(f).Length < 2048));
+            // The file rotated away from is closed, so it can be opened for writing again.
+            new FileStream(files.Min(), FileMode.Open, FileAccess.Write, FileShare.ReadWrite).Dispose();
         }
 
         [Fact]
@@ -105,6 +107,36 @@ namespace libBelridex.Tests.Common
             Assert.Contains("shown-info", text);
             Assert.DoesNotContain("hidden-verbose", text);
             Assert.DoesNotContain("after-close", text);
+        }
+
+        [Fact]
+        public void SingletonLogHelpersSurviveAConcurrentClose()
+        {
+            var config = Config(NewDir(), LoggerUtil.LoggerUtil_Level.LoggerUtil_Level_Warning);
+            var done = new ManualResetEventSlim();
+            Exception thrown = null;
+            var writer = new Thread(() =>
+            {
+                try
+                {
+                    while (!done.IsSet)
+                        LoggerSingleton.LogInfo("filtered out");
+                }
+                catch (Exception e)
+                {
+                    thrown = e;
+                }
+            });
+            writer.Start();
+            for (int i = 0; i < 200 && thrown == null; i++)
+            {
+                LoggerSingleton.CreateSingleton(config, null);
+                Thread.Sleep(1);
+                LoggerSingleton.CloseLogging();
+            }
+            done.Set();
+            writer.Join();
+            Assert.Null(thrown);
         }
     }
 }
