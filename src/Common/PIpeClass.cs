@@ -68,6 +68,7 @@ namespace libBelridex.Common
                             return true;
                         }
                     }
+                    else break;
                 }
             }
             catch { }
@@ -99,9 +100,10 @@ namespace libBelridex.Common
             ClosePipe();
             for (int t = 0; t < 10; ++t)
             {
+                NamedPipeClientStream client = null;
                 try
                 {
-                    NamedPipeClientStream client = new NamedPipeClientStream(".", pipename, PipeDirection.InOut, PipeOptions.Asynchronous);
+                    client = new NamedPipeClientStream(".", pipename, PipeDirection.InOut, PipeOptions.Asynchronous);
 
                     client.Connect(100);
 
@@ -114,6 +116,8 @@ namespace libBelridex.Common
                 }
                 catch (Exception)
                 {
+                    if (client != null)
+                        client.Dispose();
                     m_pipe = null;
                     System.Threading.Thread.Sleep(100);
                 }
@@ -166,8 +170,8 @@ namespace libBelridex.Common
         public abstract bool OpenPipe(string pipename);
 
         /// <summary>
-        /// Signals the reader thread and gives it one second to exit before aborting it. It clears
-        /// both fields even when the thread has not finished.
+        /// Signals the reader thread and gives it one second to exit before aborting it and closing
+        /// the pipe. It clears both fields even when the thread has not finished.
         /// </summary>
         public void ClosePipe()
         {
@@ -183,6 +187,7 @@ namespace libBelridex.Common
                         m_pipethread.Abort();
                     }
                     catch { }
+                    m_pipe.Close();
                 }
 
                 m_pipethread = null;
@@ -214,8 +219,8 @@ namespace libBelridex.Common
 
         /// <summary>
         /// Runs on the pipe thread. A read of zero bytes means the peer closed the pipe, and any
-        /// read error ends the loop. Both exits close the pipe and set the quit-done event that
-        /// ClosePipe waits on.
+        /// read error ends the loop. Both exits, and a PreparePipe that fails, close the pipe and
+        /// set the quit-done event that ClosePipe waits on.
         /// </summary>
         public void PipeProc()
         {
@@ -277,6 +282,12 @@ namespace libBelridex.Common
 
                     m_hasthreadquitevent.Set();
                 }
+            }
+            else
+            {
+                if (m_pipe != null)
+                    m_pipe.Close();
+                m_hasthreadquitevent.Set();
             }
         }
     }

@@ -59,6 +59,22 @@ namespace libBelridex.Tests.Common
         }
 
         [Fact]
+        public void ServerClosedBeforeAnyClientFreesItsNameAtOnce()
+        {
+            var name = "belridex-" + Guid.NewGuid().ToString("N");
+            var server = new PipeClassServer(null, null);
+            Assert.True(server.OpenPipe(name));
+            // Lets the reader thread reach its wait for a client.
+            Thread.Sleep(200);
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            server.ClosePipe();
+            Assert.InRange(watch.ElapsedMilliseconds, 0, 900);
+            var again = new PipeClassServer(null, null);
+            Assert.True(again.OpenPipe(name));
+            again.ClosePipe();
+        }
+
+        [Fact]
         public void ClientGivesUpWhenNoServerListens()
         {
             var client = new PipeClassClient(null, null);
