@@ -20,6 +20,23 @@ namespace libBelridex.Tests.Common
             Assert.Equal(0x20, Tools.ComputeCheckSum(new byte[] { 0xF0, 0x20, 0x01 }, 1, 1));
         }
 
+        [Fact]
+        public void UnixTimestampDoesNotDependOnTheLocalTimeZone()
+        {
+            var zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Assert.InRange(Tools.GenerateUnixTimestamp() - DateTimeOffset.UtcNow.ToUnixTimeSeconds(), -5, 5);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
         [Theory]
         [InlineData("0A F")]
         [InlineData("0AB FF")]
