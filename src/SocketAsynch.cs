@@ -352,6 +352,9 @@ namespace libBelridex
                     }
                     catch (Exception)
                     {
+                        // The failed socket is closed before the next attempt makes a new one.
+                        if (m_Client != null)
+                            m_Client.Close();
                         continue;
                     }
                     break;
@@ -366,16 +369,14 @@ namespace libBelridex
                 m_bContinue = true;
                 try
                 {
-                    // Set before starting and reset after, so Stop waits on a
-                    // signalled-then-cleared event only while a listener is running.
+                    // Set first and reset just before the thread starts, so Stop waits on the
+                    // event only while a listener is running, and the thread's own Set stands.
                     _threadquitevent.Set();
                     if (m_logger != null) m_logger.AddInfoLogEntry("Client Socket Thread is starting");
                     m_listenThread = new Thread(new ThreadStart(ClientProc));
                     m_listenThread.Name = "SocketAsynch";
-                    m_listenThread.Start(); // run the loop  
-                    // If the new thread finishes very quickly, its own Set can be undone by this
-                    // Reset.
                     _threadquitevent.Reset();
+                    m_listenThread.Start(); // run the loop  
                 }
                 catch (Exception e)
                 {
@@ -536,7 +537,7 @@ namespace libBelridex
                                             if (m_logger != null) m_logger.AddInfoLogEntry("libBelridex.Common.SocketAsynch SocketData OnIdleMessage returned false");
                                         }
                                     }
-                                    else if (iRead == -1 || m_Client == null || !m_Client.Connected)
+                                    else if (iRead == -1 || iRead == -3 || m_Client == null || !m_Client.Connected)
                                     {
                                         // error condition, client may have crashed
                                         DisconnectSocket();

@@ -1,3 +1,7 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using DeviceStandIn;
 using libBelridex.utils;
@@ -51,6 +55,25 @@ namespace libBelridex.Tests.Device
                 Assert.Equal(Status.TIME_OUT, client.Unit.getSystemTime(ref ms));
                 client.Events.Wait(nameof(Recorder.OnDisconnected));
                 Assert.Equal(Status.DISCONNECTED, client.Unit.getSystemTime(ref ms));
+            }
+        }
+
+        [Fact]
+        public void FailedConnectAttemptsCloseTheirSockets()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            using (var client = new Client(port, connect: false))
+            {
+                int before = Directory.GetFiles("/proc/self/fd").Length;
+                Assert.Equal(Status.OK, client.Unit.connectReq());
+                int most = before;
+                for (int i = 0; i < 50; i++, Thread.Sleep(20))
+                    most = Math.Max(most, Directory.GetFiles("/proc/self/fd").Length);
+                client.Unit.disconnectReq();
+                Assert.InRange(most - before, 0, 1000);
             }
         }
 
