@@ -86,7 +86,7 @@ namespace libBelridex
             // The seed comes from the address bytes, so two clients for the same address start
             // from the same message ID.
             byte[] address = dest.Address.GetAddressBytes();
-            Random random = new Random((address[0] + (address[1] >> 8) + (address[1] >> 16) + (address[1] >> 24)));
+            Random random = new Random((address[0] + (address[1] << 8) + (address[2] << 16) + (address[3] << 24)));
             // The first ID falls in [12345, 233000000), which leaves room to count up before the
             // uint range wraps.
             _messageID = (uint)random.Next(12345,233000000);
@@ -499,8 +499,8 @@ namespace libBelridex
         }
 
         /// <summary>
-        /// Checks a "major:minor" API version reported by the unit against the major of "3:1". A
-        /// reported major above 3 is rejected. Major 3 with any minor above 0 is rejected. A lower
+        /// Checks a "major:minor" API version reported by the unit against "3:1". A
+        /// reported major above 3 is rejected. Major 3 with a minor above 1 is rejected. A lower
         /// major is accepted. A rejection is queued to the listener as an error with handle
         /// uint.MaxValue and returns API_VERSION_ERR. A string without two numeric parts throws
         /// from uint.Parse or from the index.
@@ -528,7 +528,7 @@ namespace libBelridex
                     _logger.AddErrorLogEntry(
                                 "Major Version Mismatch while Locking Tombstone " + _dest + ": " + version);
             }
-            else if (majA == maj1 && 0 < min1)
+            else if (majA == maj1 && Convert.ToInt32(copy[1]) < min1)
             {
                 msg = string.Format("Minor Version Unsupported : {0}", version);
                 error = Error.ERROR_MINOR_UNSUPPORTED;
@@ -2567,12 +2567,16 @@ namespace libBelridex
         }
 
         /// <summary>
-        /// Returns the current ID and then advances it. At uint.MaxValue it wraps to 0, since
+        /// Returns the current ID and then advances it, under the tracker's lock, so the keep-alive
+        /// thread and a caller never get the same ID. At uint.MaxValue it wraps to 0, since
         /// unchecked arithmetic is the default.
         /// </summary>
         private uint GetNextMessageID()
         {
-            return _messageID++;
+            lock (_responseTracker)
+            {
+                return _messageID++;
+            }
         }      
 
         /// <summary>
@@ -2616,7 +2620,7 @@ namespace libBelridex
         /// </summary>
         private void HandleResponse(ResponseMsg rm)
         {
-            _logger?.AddVerboseLogEntry($"Command Response ID {rm.MsgId} {rm.Cmd} received with status {rm.Status}");
+            _logger?.AddVerboseLogEntry($"Command Response ID {rm?.MsgId} {rm?.Cmd} received with status {rm?.Status}");
 
             if (rm == null)
             {
@@ -2636,11 +2640,11 @@ namespace libBelridex
                 var handle = rm.HasHandle ? rm.Handle : uint.MaxValue;
                 var name = rm.HasName ? rm.Name : string.Empty;
 
-                // SetResult throws if the source is already completed or cancelled. The parse loop
-                // catches that, and its handler discards the buffered bytes.
+                // TrySetResult does nothing when the source is already completed or cancelled,
+                // so a late reply does not throw into the parse loop.
                 if (_responseTracker.ContainsKey(rm.MsgId))
                 {
-                    _responseTracker[rm.MsgId].SetResult(rm);
+                    _responseTracker[rm.MsgId].TrySetResult(rm);
                     _logger?.AddVerboseLogEntry(
                                       $"Tracked Response ID {rm.MsgId} event arrived has been triggered({rm.Cmd}: {rm.Status}");
                     return;

@@ -42,7 +42,8 @@ namespace libBelridex.Tests.Device
 
         [Theory]
         [InlineData("2:9", Status.OK, false, Error.ERROR_NONE)]
-        [InlineData("3:1", Status.API_VERSION_ERR, false, Error.ERROR_MINOR_UNSUPPORTED)]
+        [InlineData("3:1", Status.OK, true, Error.ERROR_NONE)]
+        [InlineData("3:2", Status.API_VERSION_ERR, false, Error.ERROR_MINOR_UNSUPPORTED)]
         [InlineData("4:0", Status.API_VERSION_ERR, false, Error.ERROR_MAJOR_MISMATCH)]
         [InlineData(null, Status.INV_VAL, false, Error.ERROR_NONE)]
         public void LockChecksTheApiVersionTheUnitReports(string version, Status expected, bool ftps, Error error)
