@@ -69,9 +69,10 @@ namespace libBelridex.Responses {
         /// </summary>
         public VideoStatsResponse( Status result ) : this( result, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default, default ) {}
         /// <summary>
-        /// No parameter exists for NumDroppedFrames, so that property always stays without a value.
+        /// NumDroppedFrames comes last and is optional, since the unit's stats reply carries no
+        /// dropped-frame count.
         /// </summary>
-        public VideoStatsResponse( Status result, Option<int> bitrate, Option<int> numLostPackets, Option<StartUpMode> currentMode, Option<int> rtxCount, Option<bool> isGpuAccelerationEnabled, Option<bool> isIFrameOnlyMode, Option<float> decodedFramerate, Option<float> renderedFramerate, Option<long> vxdStartTimeUSec, Option<long> rtspConnectStartTimeUSec, Option<long> rtspCommStartTimeUSec, Option<long> rtspPlay1TimeUSec, Option<long> rtspPlay2TimeUSec, Option<long> firstPacketTimeUSec, Option<long> firstIFrameStartTimeUSec, Option<long> firstIFrameEndTimeUSec, Option<long> firstFrameTimeUSec, Option<int> pipelineLatencyMSec, Option<float> lateFramesRatio, Option<int> avgFrameLatenessInUSec) : base( result ) {
+        public VideoStatsResponse( Status result, Option<int> bitrate, Option<int> numLostPackets, Option<StartUpMode> currentMode, Option<int> rtxCount, Option<bool> isGpuAccelerationEnabled, Option<bool> isIFrameOnlyMode, Option<float> decodedFramerate, Option<float> renderedFramerate, Option<long> vxdStartTimeUSec, Option<long> rtspConnectStartTimeUSec, Option<long> rtspCommStartTimeUSec, Option<long> rtspPlay1TimeUSec, Option<long> rtspPlay2TimeUSec, Option<long> firstPacketTimeUSec, Option<long> firstIFrameStartTimeUSec, Option<long> firstIFrameEndTimeUSec, Option<long> firstFrameTimeUSec, Option<int> pipelineLatencyMSec, Option<float> lateFramesRatio, Option<int> avgFrameLatenessInUSec, Option<int> numDroppedFrames = default) : base( result ) {
             Bitrate = bitrate;
             NumLostPackets = numLostPackets;
             CurrentMode = currentMode;
@@ -92,6 +93,7 @@ namespace libBelridex.Responses {
             PipelineLatencyMSec = pipelineLatencyMSec;
             LateFramesRatio = lateFramesRatio;
             AvgFrameLatenessInUSec = avgFrameLatenessInUSec;
+            NumDroppedFrames = numDroppedFrames;
         }
 
         public override string ToString() {
