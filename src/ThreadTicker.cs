@@ -108,9 +108,11 @@ namespace libBelridex
                 _bContinue = true;
                 try
                 {
-                    // Set, then reset by Proc, so a Stop that arrives before Proc runs returns at
-                    // once instead of waiting.
-                    _hasthreadquitevent.Set();
+                    // Clears a Stop signal left over from an earlier run, so a restart does not quit
+                    // on its first wait. Both are cleared before the thread starts, so a Stop that
+                    // arrives before Proc runs waits for its OnStop.
+                    _threadquitevent.Reset();
+                    _hasthreadquitevent.Reset();
                     _listenThread = new Thread(
                         new ThreadStart(Proc));
                     _listenThread.Name = "ThreadTicker.Start"; ;
@@ -130,11 +132,6 @@ namespace libBelridex
             /// </summary> 
             protected void Proc()
             {
-                // Clears a Stop signal left over from an earlier run, so a restart does not quit
-                // on its first wait.
-                _threadquitevent.Reset();
-                _hasthreadquitevent.Reset();
-
                 OnStart(_context);
 
                 try
