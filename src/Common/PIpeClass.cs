@@ -171,7 +171,9 @@ namespace libBelridex.Common
 
         /// <summary>
         /// Signals the reader thread and gives it one second to exit before aborting it and closing
-        /// the pipe. It clears both fields even when the thread has not finished.
+        /// the pipe. It clears both fields even when the thread has not finished, then both events,
+        /// so the thread that OpenPipe starts next sees no stale signal and a close right after
+        /// the open is not lost.
         /// </summary>
         public void ClosePipe()
         {
@@ -193,6 +195,8 @@ namespace libBelridex.Common
                 m_pipethread = null;
                 m_pipe = null;
             }
+            m_threadquitevent.Reset();
+            m_hasthreadquitevent.Reset();
         }
 
         /// <summary>
@@ -225,8 +229,6 @@ namespace libBelridex.Common
         public void PipeProc()
         {
             byte[] buffer = new byte[4096];
-            m_threadquitevent.Reset();
-            m_hasthreadquitevent.Reset();
 
             System.IAsyncResult res = null;
             if (PreparePipe())

@@ -71,7 +71,10 @@ namespace libBelridex.Tests.Common
             Assert.InRange(watch.ElapsedMilliseconds, 0, 900);
             var again = new PipeClassServer(null, null);
             Assert.True(again.OpenPipe(name));
+            // A close right after the open is not lost either.
+            watch.Restart();
             again.ClosePipe();
+            Assert.InRange(watch.ElapsedMilliseconds, 0, 900);
         }
 
         [Fact]
