@@ -11,36 +11,36 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class AudioAddMsg : MsgWrap
     {
-        AudioAdd.Builder _bvadd;
+        AudioAdd.Builder _builder;
 
         public AudioAddMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.AUDIO_ADD)
         {
-            _bvadd = AudioAdd.CreateBuilder();
+            _builder = AudioAdd.CreateBuilder();
         }
 
         public void SetXmlPipeline(string xmlPipeline)
         {
-            _bvadd.XmlPipeline = xmlPipeline;
+            _builder.XmlPipeline = xmlPipeline;
         }
         public void SetURL(string url)
         {
-            _bvadd.Url = url;
+            _builder.Url = url;
         }
         public void SetAnchor(Int64 anchor)
         {
-            _bvadd.Anchor = anchor;
+            _builder.Anchor = anchor;
         }
         public void SetInitiate(Int64 initiate)
         {
-            _bvadd.Initiate = initiate;
+            _builder.Initiate = initiate;
         }
         public void SetSpeed(Double speed)
         {
-            _bvadd.Speed = speed;
+            _builder.Speed = speed;
         }
         public void SetForceTcp(bool forceTcp)
         {
-            _bvadd.ForceTcp = forceTcp;
+            _builder.ForceTcp = forceTcp;
         }
         /// <summary>
         /// Builds the payload when the message is assembled, using whatever the setters stored up
@@ -48,8 +48,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            AudioAdd avadd = _bvadd.Build();
-            msgBldr.AudioAdd = avadd;
+            msgBldr.AudioAdd = _builder.Build();
         }
     }
 }

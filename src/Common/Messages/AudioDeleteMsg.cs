@@ -9,21 +9,20 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class AudioDeleteMsg : MsgWrap
     {
-        AudioDelete.Builder _bvdel;
+        AudioDelete.Builder _builder;
 
         public AudioDeleteMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.AUDIO_DELETE)
         {
-            _bvdel = AudioDelete.CreateBuilder();
+            _builder = AudioDelete.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _bvdel.Handle = hndl;
+            _builder.Handle = hndl;
         }
         protected override void Attach(Msg.Builder msgBldr)
         {
-            AudioDelete avadd = _bvdel.Build();
-            msgBldr.AudioDelete = avadd;
+            msgBldr.AudioDelete = _builder.Build();
         }
     }
 

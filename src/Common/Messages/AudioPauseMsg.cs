@@ -9,21 +9,20 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class AudioPauseMsg : MsgWrap
     {
-        AudioPause.Builder _bapuase;
+        AudioPause.Builder _builder;
 
         public AudioPauseMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.AUDIO_PAUSE)
         {
-            _bapuase = AudioPause.CreateBuilder();
+            _builder = AudioPause.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _bapuase.Handle = hndl;
+            _builder.Handle = hndl;
         }
         protected override void Attach(Msg.Builder msgBldr)
         {
-            AudioPause avadd = _bapuase.Build();
-            msgBldr.AudioPause = avadd;
+            msgBldr.AudioPause = _builder.Build();
         }
     }
 

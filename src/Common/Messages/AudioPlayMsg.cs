@@ -46,8 +46,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            AudioPlay avadd = _baplay.Build();
-            msgBldr.AudioPlay = avadd;
+            msgBldr.AudioPlay = _baplay.Build();
         }
     }
 

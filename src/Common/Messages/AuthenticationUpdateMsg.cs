@@ -22,8 +22,7 @@ namespace libBelridex.Common.Messages
         }
         protected override void Attach(Msg.Builder msgBldr)
         {
-            AuthenticationUpdate auth = _bau.Build();
-            msgBldr.AuthenticationUpdate = auth;
+            msgBldr.AuthenticationUpdate = _bau.Build();
         }
     }
 }

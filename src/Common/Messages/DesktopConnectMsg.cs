@@ -34,8 +34,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            DesktopConnect dsktopcnnct = _dsktopcnnct.Build();
-            msgBldr.DesktopConnect = dsktopcnnct;
+            msgBldr.DesktopConnect = _dsktopcnnct.Build();
         }
 
     }

@@ -10,26 +10,25 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class FileDownloadMsg : MsgWrap
     {
-        FileDownload.Builder _bvmod;
+        FileDownload.Builder _builder;
 
         public FileDownloadMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.FILE_DOWNLOAD)
         {
-            _bvmod = FileDownload.CreateBuilder();
+            _builder = FileDownload.CreateBuilder();
         }
         public void SetChecksum(String checksum)
         {
-            _bvmod.ChecksumPath = checksum;
+            _builder.ChecksumPath = checksum;
         }
         public void SetFilename(String name)
         {
-            _bvmod.FilePath = name;
+            _builder.FilePath = name;
         }
 
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            FileDownload vmod = _bvmod.Build();
-            msgBldr.FileDownload = vmod;
+            msgBldr.FileDownload = _builder.Build();
         }
 
     }

@@ -10,22 +10,21 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class FileInstallMsg : MsgWrap
     {
-        FileInstall.Builder _bvmod;
+        FileInstall.Builder _builder;
 
         public FileInstallMsg(Stream outstrm, uint msgID) : base(outstrm, msgID, CmdType.FILE_INSTALL)
         {
-            _bvmod = FileInstall.CreateBuilder();
+            _builder = FileInstall.CreateBuilder();
         }
 
         public void SetFilename(String name)
         {
-            _bvmod.FileName = name;
+            _builder.FileName = name;
         }
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            FileInstall vmod = _bvmod.Build();
-            msgBldr.FileInstall = vmod;
+            msgBldr.FileInstall = _builder.Build();
         }
 
     }

@@ -22,8 +22,7 @@ namespace libBelridex.Common.Messages
         }
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GetAudioInfo gai = _bgai.Build();
-            msgBldr.GetAudioInfo = gai;
+            msgBldr.GetAudioInfo = _bgai.Build();
         }
 
     }

@@ -23,8 +23,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GetVideoCellInfo gvci = _bgvci.Build();
-            msgBldr.GetVideoCellInfo = gvci;
+            msgBldr.GetVideoCellInfo = _bgvci.Build();
         }
     }
 }

@@ -22,8 +22,7 @@ namespace libBelridex.Common.Messages
         }
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GetVideoInfo gvi = _bgvi.Build();
-            msgBldr.GetVideoInfo = gvi;
+            msgBldr.GetVideoInfo = _bgvi.Build();
         }
     }
 

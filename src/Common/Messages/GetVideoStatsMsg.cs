@@ -9,24 +9,23 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class GetVideoStatsMsg : MsgWrap
     {
-        private readonly GetVideoStats.Builder _bgvi;
+        private readonly GetVideoStats.Builder _builder;
 
         public GetVideoStatsMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.VIDEO_STATS_GET)
         {
-            _bgvi = GetVideoStats.CreateBuilder();
+            _builder = GetVideoStats.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _bgvi.Handle = hndl;
+            _builder.Handle = hndl;
         }
 
         protected override void Attach(Msg.Builder msgBldr)
         {
             // Built at persist time, so the last handle set before Persist is the one sent.
-            GetVideoStats gvs = _bgvi.Build();
-            msgBldr.GetVideoStats = gvs;
+            msgBldr.GetVideoStats = _builder.Build();
         }
     };
 }

@@ -49,8 +49,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GraphicClear gc = _gphcclr.Build();
-            msgBldr.GraphicClear = gc;
+            msgBldr.GraphicClear = _gphcclr.Build();
         }
     }
 }

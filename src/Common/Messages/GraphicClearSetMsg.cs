@@ -80,8 +80,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GraphicClearSet gcs = _gphcclrset.Build();
-            msgBldr.GraphicClearSet = gcs;
+            msgBldr.GraphicClearSet = _gphcclrset.Build();
         }
     }
 }

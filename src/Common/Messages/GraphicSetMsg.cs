@@ -57,8 +57,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GraphicSet gc = _gphcset.Build();
-            msgBldr.GraphicSet = gc;
+            msgBldr.GraphicSet = _gphcset.Build();
         }
     }
 }

@@ -10,29 +10,28 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class GroupModificationMsg : MsgWrap
     {
-        private readonly GroupModification.Builder _bvmod;
+        private readonly GroupModification.Builder _builder;
 
         public GroupModificationMsg(Stream outstrm, uint msgID, CmdType ct)
             : base(outstrm, msgID, ct)
         {
-            _bvmod = GroupModification.CreateBuilder();
+            _builder = GroupModification.CreateBuilder();
         }
 
         public GroupModificationMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.GROUP_ADD_VIDEO)
         {
-            _bvmod = GroupModification.CreateBuilder();
+            _builder = GroupModification.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _bvmod.Handle = hndl;
+            _builder.Handle = hndl;
         }
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GroupModification gm = _bvmod.Build();
-            msgBldr.GroupModification = gm;
+            msgBldr.GroupModification = _builder.Build();
         }
     }
 
@@ -64,18 +63,18 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class GroupModificationMultiMsg : MsgWrap
     {
-        private readonly GroupModificationMulti.Builder _bvmod;
+        private readonly GroupModificationMulti.Builder _builder;
 
         public GroupModificationMultiMsg(Stream outstrm, uint msgID, CmdType ct)
             : base(outstrm, msgID, ct)
         {
-            _bvmod = GroupModificationMulti.CreateBuilder();
+            _builder = GroupModificationMulti.CreateBuilder();
         }
 
         public GroupModificationMultiMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.GROUP_ADD_MULTI_VIDEO)
         {
-            _bvmod = GroupModificationMulti.CreateBuilder();
+            _builder = GroupModificationMulti.CreateBuilder();
         }
 
         /// <summary>
@@ -86,14 +85,13 @@ namespace libBelridex.Common.Messages
         {
             foreach (uint hnd in streamHandles)
             {
-                _bvmod.HandleList.Add(hnd);
+                _builder.HandleList.Add(hnd);
             }
         }
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GroupModificationMulti gm = _bvmod.Build();
-            msgBldr.GroupModificationMulti = gm;
+            msgBldr.GroupModificationMulti = _builder.Build();
         }
     }
 }

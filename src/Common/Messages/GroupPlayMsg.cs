@@ -8,14 +8,14 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class GroupPlayMsg : MsgWrap
     {
-        private readonly GroupPlay.Builder _bvplay;
+        private readonly GroupPlay.Builder _builder;
         private readonly PlayParams.Builder _bpparams;
 
         public GroupPlayMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.GROUP_PLAY_VIDEO)
         {
             _bpparams = PlayParams.CreateBuilder();
-            _bvplay = GroupPlay.CreateBuilder();
+            _builder = GroupPlay.CreateBuilder();
         }
 
         /// <summary>
@@ -25,19 +25,19 @@ namespace libBelridex.Common.Messages
         public void SetAnchor(long anchor)
         {
             _bpparams.Anchor = anchor;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         public void SetInitiate(long initiate)
         {
             _bpparams.Initiate = initiate;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         public void SetSpeed(double speed)
         {
             _bpparams.Speed = speed;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         /// <summary>
@@ -45,8 +45,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GroupPlay gvp = _bvplay.Build();
-            msgBldr.GroupPlay = gvp;
+            msgBldr.GroupPlay = _builder.Build();
         }
     }
 }

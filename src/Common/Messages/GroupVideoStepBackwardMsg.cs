@@ -26,8 +26,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GroupStepBackward gsback = _bgsb.Build();
-            msgBldr.GroupStepBackward = gsback;
+            msgBldr.GroupStepBackward = _bgsb.Build();
         }
     }
 }

@@ -26,8 +26,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            GroupStepForward gsfore = _bgsf.Build();
-            msgBldr.GroupStepForward = gsfore;
+            msgBldr.GroupStepForward = _bgsf.Build();
         }
     }
 }

@@ -8,14 +8,14 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class LayerAddMsg : MsgWrap
     {
-        private readonly LayerAdd.Builder _gphclradd;
+        private readonly LayerAdd.Builder _builder;
         private readonly Size.Builder _gladdsz;
         private readonly Coordinates.Builder _gladdpos;
 
         public LayerAddMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.LAYER_ADD)
         {
-            _gphclradd = LayerAdd.CreateBuilder();
+            _builder = LayerAdd.CreateBuilder();
             _gladdsz = new Size.Builder();
             _gladdpos = new Coordinates.Builder();
         }
@@ -27,14 +27,14 @@ namespace libBelridex.Common.Messages
         {
             _gladdsz.Width = (int)sz.x;
             _gladdsz.Height = (int)sz.y;
-            _gphclradd.Size = _gladdsz.Build();
+            _builder.Size = _gladdsz.Build();
         }
 
         public void SetPosition(Vector2DSize pos)
         {
             _gladdpos.X = (int)pos.x;
             _gladdpos.Y = (int)pos.y;
-            _gphclradd.Position = _gladdpos.Build();
+            _builder.Position = _gladdpos.Build();
         }
 
 
@@ -43,8 +43,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            LayerAdd gc = _gphclradd.Build();
-            msgBldr.LayerAdd = gc;
+            msgBldr.LayerAdd = _builder.Build();
         }
     }
 }

@@ -8,17 +8,17 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class LayerDeleteMsg : MsgWrap
     {
-        private readonly LayerDelete.Builder _gphclrdel;
+        private readonly LayerDelete.Builder _builder;
 
         public LayerDeleteMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.LAYER_DELETE)
         {
-            _gphclrdel = LayerDelete.CreateBuilder();
+            _builder = LayerDelete.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _gphclrdel.Handle = hndl;
+            _builder.Handle = hndl;
         }
 
         /// <summary>
@@ -26,8 +26,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            LayerDelete gc = _gphclrdel.Build();
-            msgBldr.LayerDelete = gc;
+            msgBldr.LayerDelete = _builder.Build();
         }
     }
 }

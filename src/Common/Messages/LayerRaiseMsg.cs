@@ -26,8 +26,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            LayerRaise gc = _blr.Build();
-            msgBldr.LayerRaise = gc;
+            msgBldr.LayerRaise = _blr.Build();
         }
     }
 }

@@ -8,12 +8,12 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class MarkSyslogMsg : MsgWrap
     {
-        private readonly SyslogMark.Builder _bvmod;
+        private readonly SyslogMark.Builder _builder;
 
         public MarkSyslogMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.SYSLOG_MARK)
         {
-            _bvmod = SyslogMark.CreateBuilder();
+            _builder = SyslogMark.CreateBuilder();
         }
 
         /// <summary>
@@ -21,13 +21,12 @@ namespace libBelridex.Common.Messages
         /// </summary>
         public void SetTag(string customTag)
         {
-            _bvmod.Tag = customTag;
+            _builder.Tag = customTag;
         }
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            SyslogMark syslogM = _bvmod.Build();
-            msgBldr.Syslogmark = syslogM;
+            msgBldr.Syslogmark = _builder.Build();
         }
     }
 }

@@ -39,8 +39,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            NTPServerSet ntp = _ntpm.Build();
-            msgBldr.NTPServerSet = ntp;
+            msgBldr.NTPServerSet = _ntpm.Build();
         }
     }
 }

@@ -23,8 +23,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoPause vp = _bvpause.Build();
-            msgBldr.VideoPause = vp;
+            msgBldr.VideoPause = _bvpause.Build();
         }
     }
 }

@@ -49,8 +49,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoPlay vp = _bvplay.Build();
-            msgBldr.VideoPlay = vp;
+            msgBldr.VideoPlay = _bvplay.Build();
         }
     }
 }

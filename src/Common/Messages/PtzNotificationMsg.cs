@@ -36,8 +36,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(Msg.Builder msgBldr)
         {
-            PtzNotification ptzNotification = _builder.Build();
-            msgBldr.PtzNotification = ptzNotification;
+            msgBldr.PtzNotification = _builder.Build();
         }
     }
 }

@@ -9,19 +9,19 @@ namespace libBelridex.Common.Messages
     /// </summary>
     public class QueueFramesMsg : MsgWrap
     {
-        private readonly VideoQueueFrames.Builder _bvplay;
+        private readonly VideoQueueFrames.Builder _builder;
         private readonly PlayParams.Builder _bpparams;
 
         public QueueFramesMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.VIDEO_QUEUE_FRAMES)
         {
             _bpparams = PlayParams.CreateBuilder();
-            _bvplay = VideoQueueFrames.CreateBuilder();
+            _builder = VideoQueueFrames.CreateBuilder();
         }
 
         public void SetHandle(uint hndl)
         {
-            _bvplay.Handle = hndl;
+            _builder.Handle = hndl;
         }
 
         /// <summary>
@@ -30,19 +30,19 @@ namespace libBelridex.Common.Messages
         public void SetAnchor(long anchor)
         {
             _bpparams.Anchor = anchor;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         public void SetInitiate(long initiate)
         {
             _bpparams.Initiate = initiate;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         public void SetSpeed(double speed)
         {
             _bpparams.Speed = speed;
-            _bvplay.Playparams = _bpparams.Build();
+            _builder.Playparams = _bpparams.Build();
         }
 
         /// <summary>
@@ -50,8 +50,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoQueueFrames vp = _bvplay.Build();
-            msgBldr.VideoQueueFrames = vp;
+            msgBldr.VideoQueueFrames = _builder.Build();
         }
     }
 }

@@ -27,8 +27,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            libBelridex.utils.TimeZoneSet tzs = _tzs.Build();
-            msgBldr.TimeZoneSet = tzs;
+            msgBldr.TimeZoneSet = _tzs.Build();
         }
     }
 }

@@ -227,8 +227,7 @@ namespace libBelridex.Common.Messages
         {
             // Build runs only when the message is attached, so every setter called before sending
             // is included.
-            VideoAdd volmsg = _bvadd.Build();
-            msgBldr.VideoAdd = volmsg;
+            msgBldr.VideoAdd = _bvadd.Build();
         }
         #endregion
     }

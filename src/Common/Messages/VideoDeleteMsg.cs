@@ -48,8 +48,7 @@ namespace libBelridex.Common.Messages
         /// <param name="msgBldr">The supplied message builder to attach the fields.</param>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoDelete vdelmsg = _bvdel.Build();
-            msgBldr.VideoDelete = vdelmsg;
+            msgBldr.VideoDelete = _bvdel.Build();
         }
         #endregion
     }

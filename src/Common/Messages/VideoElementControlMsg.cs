@@ -43,8 +43,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoElementControl al = _vec.Build();
-            msgBldr.VideoElementControl = al;
+            msgBldr.VideoElementControl = _vec.Build();
         }
     }
 }

@@ -108,8 +108,7 @@ namespace libBelridex.Common.Messages
         /// <param name="msgBldr">The supplied message builder to attach any fields</param>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoModify vexmsg = _bvmod.Build();
-            msgBldr.VideoModify = vexmsg;
+            msgBldr.VideoModify = _bvmod.Build();
         }
         #endregion
     }

@@ -93,8 +93,7 @@ namespace libBelridex.Common.Messages
         /// <param name="msgBldr">The supplied message builder to attach video overlay message with other specified fields</param>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoOverlay movrlaymsg = _bvmovrlay.Build();
-            msgBldr.VideoOverlay = movrlaymsg;
+            msgBldr.VideoOverlay = _bvmovrlay.Build();
         }
         #endregion
     }

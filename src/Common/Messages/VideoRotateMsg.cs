@@ -55,8 +55,7 @@ namespace libBelridex.Common.Messages
         /// <param name="msgBldr">The supplied message builder to attach the fields.</param>
         protected override void Attach(Msg.Builder msgBldr)
         {
-            VideoRotate vrotmsg = _bvrot.Build();
-            msgBldr.VideoRotate = vrotmsg;
+            msgBldr.VideoRotate = _bvrot.Build();
         }
         #endregion
     }

@@ -27,8 +27,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoSetLowLatencyMode vse = _builder.Build();
-            msgBldr.VideoSetLowLatencyMode = vse;
+            msgBldr.VideoSetLowLatencyMode = _builder.Build();
         }
     }
 }

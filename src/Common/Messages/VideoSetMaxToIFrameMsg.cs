@@ -24,8 +24,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoSetMaxToIFrame mti = _mti.Build();
-            msgBldr.VideoSetMaxToIFrame = mti;
+            msgBldr.VideoSetMaxToIFrame = _mti.Build();
         }
     }
 }

@@ -24,8 +24,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoSetMaxToPrimary mtp = _mtp.Build();
-            msgBldr.VideoSetMaxToPrimary = mtp;
+            msgBldr.VideoSetMaxToPrimary = _mtp.Build();
         }
     }
 }

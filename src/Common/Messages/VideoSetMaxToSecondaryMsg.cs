@@ -25,8 +25,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoSetMaxToSecondary mts = _mts.Build();
-            msgBldr.VideoSetMaxToSecondary = mts;
+            msgBldr.VideoSetMaxToSecondary = _mts.Build();
         }
     }
 }

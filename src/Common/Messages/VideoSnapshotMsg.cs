@@ -25,8 +25,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            libBelridex.utils.VideoSnapshot volmsg = _bvs.Build();
-            msgBldr.VideoSnapshot = volmsg;
+            msgBldr.VideoSnapshot = _bvs.Build();
         }
 
         public void SetSize( Vector2DSize sz)

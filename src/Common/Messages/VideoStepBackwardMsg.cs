@@ -30,8 +30,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            VideoStepBackward vse = _bvsb.Build();
-            msgBldr.VideoStepBackward = vse;
+            msgBldr.VideoStepBackward = _bvsb.Build();
         }
     }
 }

@@ -27,8 +27,7 @@ namespace libBelridex.Common.Messages
 
         protected override void Attach(libBelridex.utils.Msg.Builder msgBldr)
         {
-            libBelridex.utils.VideoStepForward vse = _bvsf.Build();
-            msgBldr.VideoStepForward = vse;
+            msgBldr.VideoStepForward = _bvsf.Build();
         }
     }
 }
