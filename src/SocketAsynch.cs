@@ -15,7 +15,7 @@ namespace libBelridex
         /// </summary>
         public abstract class SocketAsynch
         {
-            private readonly ManualResetEvent _threadquitevent = new ManualResetEvent(false);
+            private readonly ManualResetEvent _hasthreadquitevent = new ManualResetEvent(false);
             protected object m_SocketLock = new object();
             protected int m_MaxReadSize = 65536;
 
@@ -121,7 +121,7 @@ namespace libBelridex
             public void SetBlockingStatus(bool status)
             {
                 m_Client.Blocking = status;
-            } // end setblocking
+            } // end SetBlockingStatus
             /// <summary>
             /// Create an end point that doesn't care where it comes from
             /// </summary>
@@ -277,7 +277,7 @@ namespace libBelridex
                     m_bContinue = false;
                     // The listener sets this event in its finally block; after 10 seconds without
                     // it the thread is aborted.
-                    if (!_threadquitevent.WaitOne(10000))
+                    if (!_hasthreadquitevent.WaitOne(10000))
                     {
                         if (m_logger != null)
                         {
@@ -371,11 +371,11 @@ namespace libBelridex
                 {
                     // Set first and reset just before the thread starts, so Stop waits on the
                     // event only while a listener is running, and the thread's own Set stands.
-                    _threadquitevent.Set();
+                    _hasthreadquitevent.Set();
                     if (m_logger != null) m_logger.AddInfoLogEntry("Client Socket Thread is starting");
                     m_listenThread = new Thread(new ThreadStart(ClientProc));
                     m_listenThread.Name = "SocketAsynch";
-                    _threadquitevent.Reset();
+                    _hasthreadquitevent.Reset();
                     m_listenThread.Start(); // run the loop  
                 }
                 catch (Exception e)
@@ -489,8 +489,7 @@ namespace libBelridex
                                 try
                                 {
                                     // heartbeat logic - signal once per second
-                                    var ts = heartbeatstopwatch.Elapsed;
-                                    if(ts.TotalSeconds > 1)
+                                    if(heartbeatstopwatch.Elapsed.TotalSeconds > 1)
                                     {
                                         heartbeatstopwatch.Restart();
                                         OnHeartbeatMessage();
@@ -668,11 +667,11 @@ namespace libBelridex
                     //  reset the stream and close it
                     OnThreadProcExit(); // notifiy your derived class
 
-                    _threadquitevent.Set();
+                    _hasthreadquitevent.Set();
 
                     if (m_logger != null) m_logger.AddInfoLogEntry("libBelridex.Common.SocketAsynch Client Socket IS GONE");
                 } //end try
-            } // end serverproc
+            } // end ClientProc
 
             /// <summary>
             /// Fetch a packet of data

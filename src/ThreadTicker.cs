@@ -24,7 +24,7 @@ namespace libBelridex
             /// <summary>
             /// The thread itself
             /// </summary>
-            private Thread _listenThread;
+            private Thread _tickThread;
 
             /// <summary>
             /// The tick
@@ -79,7 +79,7 @@ namespace libBelridex
 
 
             /// <summary>
-            /// Stop the listening thread
+            /// Stop the tick thread
             /// </summary>
             public virtual void Stop()
             {
@@ -91,7 +91,7 @@ namespace libBelridex
                     // is aborted.
                     if (!_hasthreadquitevent.WaitOne(3000))
                     {
-                        _listenThread.Abort();
+                        _tickThread.Abort();
                     }
                 }
                 catch (Exception)
@@ -101,7 +101,7 @@ namespace libBelridex
             }
 
             /// <summary> 
-            /// Start the connection to the other end and create the listening thread procedure
+            /// Start the connection to the other end and create the tick thread procedure
             /// </summary>  
             public virtual bool Start()
             {
@@ -113,12 +113,12 @@ namespace libBelridex
                     // arrives before Proc runs waits for its OnStop.
                     _threadquitevent.Reset();
                     _hasthreadquitevent.Reset();
-                    _listenThread = new Thread(
+                    _tickThread = new Thread(
                         new ThreadStart(Proc));
-                    _listenThread.Name = "ThreadTicker.Start"; ;
+                    _tickThread.Name = "ThreadTicker.Start";
                     // Background thread, so a running ticker does not keep the process alive.
-                    _listenThread.IsBackground = true;
-                    _listenThread.Start(); // run the loop  
+                    _tickThread.IsBackground = true;
+                    _tickThread.Start(); // run the loop  
                 }
                 catch (Exception)
                 {
@@ -136,7 +136,7 @@ namespace libBelridex
 
                 try
                 {
-                    while (_listenThread.IsAlive && _bContinue)
+                    while (_tickThread.IsAlive && _bContinue)
                     {
                         // The wait comes before each Tick, so the first Tick happens one interval
                         // after start.
@@ -166,7 +166,7 @@ namespace libBelridex
                     catch { }
                     _hasthreadquitevent.Set();
                 }
-            } // end serverproc
+            } // end Proc
         } // end class
     } // end namespace
 } // end namespace

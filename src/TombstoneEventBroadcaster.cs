@@ -9,7 +9,7 @@ using libBelridex.Errors;
 
 namespace libBelridex {
     /// <summary>
-    /// A class dedicated to queueing events from a Thumbstone thread
+    /// A class dedicated to queueing events from a Tombstone thread
     /// and then firing events from a separate Belridex library thread
     /// </summary>
     class TombstoneEventBroadcaster {

@@ -6,7 +6,6 @@ using libBelridex.utils;
 using System;
 using System.Collections.Generic;
 using System.Net;
-using System.Runtime.Remoting.Messaging;
 using System.Threading;
 using System.Threading.Tasks;
 

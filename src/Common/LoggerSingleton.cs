@@ -263,12 +263,12 @@ namespace libBelridex.Common
             }
 
             //shared lock create stuff
-            bool nm=false;
+            bool createdNew=false;
             // A non-empty MutexName makes every instance using that name, in any process, share
             // one lock.
             if (_mutexName.Length > 0)
             {
-                _globalMutex = new System.Threading.Mutex(false, _mutexName, out nm);
+                _globalMutex = new System.Threading.Mutex(false, _mutexName, out createdNew);
             }
             else
             {

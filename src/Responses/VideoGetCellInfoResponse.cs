@@ -24,20 +24,20 @@ namespace libBelridex.Responses
 		{
 			get
 			{
-				VideoCellChange.Builder x = VideoCellChange.CreateBuilder();
-				Size.Builder s = Size.CreateBuilder();
-				Coordinates.Builder p = Coordinates.CreateBuilder();
+				VideoCellChange.Builder builder = VideoCellChange.CreateBuilder();
+				Size.Builder size = Size.CreateBuilder();
+				Coordinates.Builder position = Coordinates.CreateBuilder();
 				// The same size and position builders are reused for both the cell and its crop,
 				// so both get -1 for width, height, X and Y.
-				s.SetWidth(-1);
-				s.SetHeight(-1);
-				p.SetX(-1);
-				p.SetY(-1);
-				x.SetSize(s);
-				x.SetPosition(p);
-				x.SetCropSize(s);
-				x.SetCropPosition(p);
-				return x.Build();
+				size.SetWidth(-1);
+				size.SetHeight(-1);
+				position.SetX(-1);
+				position.SetY(-1);
+				builder.SetSize(size);
+				builder.SetPosition(position);
+				builder.SetCropSize(size);
+				builder.SetCropPosition(position);
+				return builder.Build();
 			}
 		}
 

@@ -110,7 +110,7 @@ namespace libBelridex.Common.Messages
             var mSLen = (uint) m.SerializedSize;
             _outputstream.WriteFixed32NoTag(0x1234); // sync
             _outputstream.WriteRawVarint32(mSLen);
-            m.WriteTo((_outputstream));
+            m.WriteTo(_outputstream);
             // Flushing pushes the whole frame to the stream right away rather than leaving it
             // buffered.
             _outputstream.Flush();

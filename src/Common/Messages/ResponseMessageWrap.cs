@@ -79,7 +79,7 @@ namespace libBelridex.Common.Messages
             var mSLen = (uint) m.SerializedSize;
             _outputstream.WriteFixed32NoTag(0x1234); // sync
             _outputstream.WriteRawVarint32(mSLen);
-            m.WriteTo((_outputstream));
+            m.WriteTo(_outputstream);
             _outputstream.Flush();
         }
     }

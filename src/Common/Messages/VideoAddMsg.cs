@@ -70,7 +70,7 @@ namespace libBelridex.Common.Messages
         }
 
         /// <summary>
-        /// Create a position struct (x,y in pixels) and add to _vadd.  This should represent the position of the most upper left corner of the rectangle rendered by the Present. 
+        /// Create a position struct (x,y in pixels) and add to _bvadd.  This should represent the position of the most upper left corner of the rectangle rendered by the Present. 
         /// </summary>
         /// <param name="pos">coordinate object containing the location of the upper left corner of the rectangle rendered by the present</param>
         public void SetPosition(Vector2DSize pos)

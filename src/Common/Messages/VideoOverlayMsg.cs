@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Security.Policy;
 
 using Google.ProtocolBuffers;
 
@@ -88,7 +87,7 @@ namespace libBelridex.Common.Messages
         #region Protected
         /// <summary>
         /// Attach the base Msg message builder used to add video overlay.
-        /// Attach this VideoOverlaymMsg to Msg message builder.
+        /// Attach this VideoOverlayMsg to Msg message builder.
         /// </summary>
         /// <param name="msgBldr">The supplied message builder to attach video overlay message with other specified fields</param>
         protected override void Attach(Msg.Builder msgBldr)
