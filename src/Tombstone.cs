@@ -91,8 +91,8 @@ namespace libBelridex
             // uint range wraps.
             _messageID = (uint)random.Next(12345,233000000);
             // Initial size of the parse buffer, in bytes.
-            const int minPacketSize = 16384;
-            _parseBuffer = new ParseBuffer(minPacketSize);
+            const int initialBufferSize = 16384;
+            _parseBuffer = new ParseBuffer(initialBufferSize);
         }
         #endregion
 
@@ -179,7 +179,7 @@ namespace libBelridex
         }
         #endregion
 
-        #region BelridexEventInterface impelementations
+        #region Socket event handlers
         /// <summary>
         /// Receive path. The stream is framed as a four-byte marker, then a base-128 varint length
         /// of 1 to 5 bytes, then a protobuf body of that length. Bytes before a marker are dropped
@@ -199,7 +199,7 @@ namespace libBelridex
                 _parseBuffer.AddData(data, offset, length);
                 int localIndex = 0;
                 int bufferLength = 0;
-                int offset2 = 0;
+                int lengthFieldSize = 0;
                 // localIndex and bufferLength are filled in with the start and count of the unread
                 // bytes inside the returned array.
                 byte[] buffer = _parseBuffer.GetBuffer(ref localIndex, ref bufferLength);
@@ -220,21 +220,21 @@ namespace libBelridex
                             // A varint is at most 5 bytes here. Fewer are examined when fewer have
                             // arrived.
                             int checkLength = Math.Min(5, bufferLength - startIndex);
-                            uint length2 = 0;
+                            uint bodyLength = 0;
                             byte mask = 0x7F;
                             byte check = 0x80;
                             int shift = 7;
                             bool found = false;
-                            offset2 = 0;
+                            lengthFieldSize = 0;
                             // Each byte adds its low 7 bits at a shift of 7 times its position. A
                             // byte with the high bit clear ends the length. Example: bytes 0x96
-                            // 0x01 give 0x16 + (0x01 << 7) = 150, with offset2 = 2, so the whole
-                            // frame is 4 + 2 + 150 = 156 bytes.
+                            // 0x01 give 0x16 + (0x01 << 7) = 150, with lengthFieldSize = 2, so the
+                            // whole frame is 4 + 2 + 150 = 156 bytes.
                             for (int i = 0; i < checkLength && !found; i++)
                             {
-                                offset2++;
+                                lengthFieldSize++;
                                 int curIndex = localIndex + startIndex + i;
-                                length2 += (uint)(((int)buffer[curIndex] & mask) << i * shift);
+                                bodyLength += (uint)((buffer[curIndex] & mask) << i * shift);
                                 if ((buffer[curIndex] & check) != check)
                                     found = true;
                             }
@@ -251,7 +251,7 @@ namespace libBelridex
                                         $"Belridex  BelridexSocketDataArrivedEvent ERROR: Unable to parse message size.");
                                 _parseBuffer.Consume(1);
                             }
-                            else if (bufferLength >= (startIndex + offset2 + length2))
+                            else if (bufferLength >= (startIndex + lengthFieldSize + bodyLength))
                             {
                                 break;
                             }
@@ -276,7 +276,7 @@ namespace libBelridex
 
                     // The body is parsed from the start of the unread bytes, not from after the
                     // header. The consumed count below uses the parsed message's own serialized
-                    // size, not length2.
+                    // size, not bodyLength.
                     ResponseMsg rm = ResponseMessageWrap.Parse(buffer, localIndex, bufferLength);
                     HandleResponse(rm);
                     // For a known command the whole frame is dropped, which is header plus varint
@@ -284,8 +284,7 @@ namespace libBelridex
                     // bytes are then searched for the next marker.
                     if (Enum.IsDefined(typeof(CmdType), rm.Cmd))
                     {
-                        int consumed = rm.SerializedSize + offset2 + 4;
-                        _parseBuffer.Consume(consumed);
+                        _parseBuffer.Consume(rm.SerializedSize + lengthFieldSize + 4);
                     }
                     else
                     {
@@ -293,7 +292,7 @@ namespace libBelridex
                         if (_logger != null)
                             _logger.AddErrorLogEntry(
                                 $"Belridex  BelridexSocketDataArrivedEvent ERROR: Unexpected response type: {rm.Cmd}:{Tools.ByteArrayToHexString(data, offset, length)}");
-                        _parseBuffer.Consume(4 + offset2);
+                        _parseBuffer.Consume(4 + lengthFieldSize);
                     }
                     buffer = _parseBuffer.GetBuffer(ref localIndex, ref bufferLength);
                 }
@@ -442,7 +441,7 @@ namespace libBelridex
         }
         #endregion
 
-        #region BelridexInterface Methods
+        #region TombstoneInterface Methods
 
         /// <summary>
         /// Creates a new socket on each call and wires all callbacks before Start, so no early data
@@ -508,19 +507,19 @@ namespace libBelridex
         Status CheckCfgApiVersion(string version)
         {
             char[] seps = {':'};
-            string[] copy = "3:1".Split(seps);
+            string[] supportedParts = "3:1".Split(seps);
 
             // Empty pieces are removed, so "3::0" reads as major 3, minor 0.
             string[] parts = version.Split(seps, StringSplitOptions.RemoveEmptyEntries);
 
-            uint maj1 = uint.Parse(parts[0]);
-            uint min1 = uint.Parse(parts[1]);
+            uint reportedMajor = uint.Parse(parts[0]);
+            uint reportedMinor = uint.Parse(parts[1]);
 
-            int majA = Convert.ToInt32(copy[0]);
+            int supportedMajor = Convert.ToInt32(supportedParts[0]);
 
              Error error = Error.ERROR_NONE;
             string msg = "";
-            if (majA < maj1)
+            if (supportedMajor < reportedMajor)
             {
                 msg = string.Format("Major Version Mismatch : {0}", version);
                 error = Error.ERROR_MAJOR_MISMATCH;
@@ -528,7 +527,7 @@ namespace libBelridex
                     _logger.AddErrorLogEntry(
                                 "Major Version Mismatch while Locking Tombstone " + _dest + ": " + version);
             }
-            else if (majA == maj1 && Convert.ToInt32(copy[1]) < min1)
+            else if (supportedMajor == reportedMajor && Convert.ToInt32(supportedParts[1]) < reportedMinor)
             {
                 msg = string.Format("Minor Version Unsupported : {0}", version);
                 error = Error.ERROR_MINOR_UNSUPPORTED;
@@ -545,7 +544,7 @@ namespace libBelridex
             }
 
             // Set only when the version passes. A major of 3 or more turns FTPS on.
-            UsesFtps = maj1 >= 3;
+            UsesFtps = reportedMajor >= 3;
 
             return Status.OK;
         }
@@ -650,7 +649,7 @@ namespace libBelridex
             int divisor = 8; // length multiple of 8, buffer size at least 2x
             int paddedSize = ((authentication.Length + divisor - 1) / divisor) * divisor;
             var buffer = Enumerable.Repeat((byte)0x00, paddedSize * 2).ToArray();
-            int bytesEncoded = blowfishEncode(authentication, buffer, 8); // divisor
+            int bytesEncoded = blowfishEncode(authentication, buffer, divisor);
 
             _logger?.AddInfoLogEntry($"updateAuthentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
 
@@ -771,8 +770,7 @@ namespace libBelridex
             var rotation = settings.Rotation;
             var forceTcp = false;
             var authentication = settings.Authentication;
-            var pullRate = default(TimeSpan?);
-            pullRate = settings.PullRate;
+            TimeSpan? pullRate = settings.PullRate;
             var enableGpuDecode = settings.EnableGpuDecode;
             var stretchVideoToFitCell = settings.StretchVideoToFitCell;
             var allowBuffering = settings.AllowBuffering;
@@ -885,14 +883,14 @@ namespace libBelridex
                 int divisor = 8; // length multiple of 8, buffer size at least 2x
                 int paddedSize = ((authentication.Length + divisor - 1) / divisor) * divisor;
                 var buffer = Enumerable.Repeat((byte)0x00, paddedSize * 2).ToArray();
-                int bytesEncoded = blowfishEncode(authentication, buffer, 8); // divisor
+                int bytesEncoded = blowfishEncode(authentication, buffer, divisor);
 
                 _logger?.AddInfoLogEntry($"videoAdd authentication len {authentication.Length}, bufSize {paddedSize}, bytes {bytesEncoded}");
                 addVideo.SetAuthentication(Google.ProtocolBuffers.ByteString.CopyFrom(buffer));
                 Array.Clear(buffer, 0, bytesEncoded);
             }
             // A missing pull rate is sent as zero seconds.
-            addVideo.SetPullRate(pullRate ?? TimeSpan.FromSeconds(0));
+            addVideo.SetPullRate(pullRate ?? TimeSpan.Zero);
             addVideo.SetEnableGpuDecode(enableGpuDecode);
             addVideo.SetStretchToFit(stretchVideoToFitCell);
             addVideo.SetAllowBuffering(allowBuffering);
@@ -937,14 +935,13 @@ namespace libBelridex
             VideoStopMsg stopVideo = new VideoStopMsg(_se.OutputStream, msgID);
             stopVideo.SetStreamHandle(handle);
             ResponseMsg response = SendMessage(stopVideo);
-            var responseStatus = (int)response.Status;
-            if (responseStatus != (int)Status.OK)
+            if (response.Status != (int)Status.OK)
             {
                 _logger?.AddErrorLogEntry(
                                     $"Error In the Video Response Message Video Stop: {response.Status} from Tombstone {(_dest)}");
             }
 
-            return new VideoStopResponse((Status)responseStatus);
+            return new VideoStopResponse((Status)response.Status);
         }
 
         public Status enableLiveTimestamp(uint streamHandle, bool enable)
@@ -1146,17 +1143,17 @@ namespace libBelridex
             }
 
             VideoGetInfoResponse result = new VideoGetInfoResponse((Status)response.Status,
-                                                        (int)response.VideoInfo.Dims.Width,
-                                                        (int)response.VideoInfo.Dims.Height,
-                                                        (float)response.VideoInfo.FrameRate,
-                                                        (long)response.LongIntValue,
+                                                        response.VideoInfo.Dims.Width,
+                                                        response.VideoInfo.Dims.Height,
+                                                        response.VideoInfo.FrameRate,
+                                                        response.LongIntValue,
                                                         response.VideoInfo.Url,
-                                                        (Transport)response.VideoInfo.Transport,
+                                                        response.VideoInfo.Transport,
                                                         response.VideoInfo.MulticastGroup,
-                                                        (int)response.VideoInfo.ClientPortMin,
-                                                        (int)response.VideoInfo.ClientPortMax,
-                                                        (VideoEncoding)response.VideoInfo.Encoding,
-                                                        (string)response.VideoInfo.EncodingProfile);
+                                                        response.VideoInfo.ClientPortMin,
+                                                        response.VideoInfo.ClientPortMax,
+                                                        response.VideoInfo.Encoding,
+                                                        response.VideoInfo.EncodingProfile);
             LogInfo($"Successfully executed GetVideoInfo {result}");
 
             return result;
@@ -1188,11 +1185,9 @@ namespace libBelridex
                 return new VideoGetCellInfoResponse(Status.RESPONSE_ERROR);
             }
 
-            VideoGetCellInfoResponse result = new VideoGetCellInfoResponse(
+            return new VideoGetCellInfoResponse(
                     (Status)response.Status,
-                    (VideoCellChange)response.VideoCellChange);
-
-            return result;
+                    response.VideoCellChange);
         }
 
         /// <summary>
@@ -1224,26 +1219,26 @@ namespace libBelridex
 
             VideoStatsResponse result = new VideoStatsResponse(
                     (Status)response.Status,
-                    (int)response.VideoStats.Bitrate,
-                    (int)response.VideoStats.NumLostPackets,
-                    (StartUpMode)response.VideoStats.CurrentMode,
-                    (int)response.VideoStats.RtxCount,
-                    (bool)response.VideoStats.IsGpuAccelerationEnabled,
-                    (bool)response.VideoStats.IsIFrameOnlyMode,
-                    (float)response.VideoStats.DecodedFramerate,
-                    (float)response.VideoStats.RenderedFramerate,
-                    (long)response.VideoStats.VxdStartTimeInUSec,
-                    (long)response.VideoStats.RtspConnectStartTimeInUSec,
-                    (long)response.VideoStats.RtspCommStartTimeInUSec,
-                    (long)response.VideoStats.RtspPlay1TimeInUSec,
-                    (long)response.VideoStats.RtspPlay2TimeInUSec,
-                    (long)response.VideoStats.FirstPacketTimeInUSec,
-                    (long)response.VideoStats.FirstIFrameStartTimeInUSec,
-                    (long)response.VideoStats.FirstIFrameEndTimeInUSec,
-                    (long)response.VideoStats.FirstFrameTimeInUSec,
-                    (int)response.VideoStats.PipelineLatencyInMSec,
-                    (float)response.VideoStats.LateFramesRatio,
-                    (int)response.VideoStats.AvgFrameLatenessInUSec);
+                    response.VideoStats.Bitrate,
+                    response.VideoStats.NumLostPackets,
+                    response.VideoStats.CurrentMode,
+                    response.VideoStats.RtxCount,
+                    response.VideoStats.IsGpuAccelerationEnabled,
+                    response.VideoStats.IsIFrameOnlyMode,
+                    response.VideoStats.DecodedFramerate,
+                    response.VideoStats.RenderedFramerate,
+                    response.VideoStats.VxdStartTimeInUSec,
+                    response.VideoStats.RtspConnectStartTimeInUSec,
+                    response.VideoStats.RtspCommStartTimeInUSec,
+                    response.VideoStats.RtspPlay1TimeInUSec,
+                    response.VideoStats.RtspPlay2TimeInUSec,
+                    response.VideoStats.FirstPacketTimeInUSec,
+                    response.VideoStats.FirstIFrameStartTimeInUSec,
+                    response.VideoStats.FirstIFrameEndTimeInUSec,
+                    response.VideoStats.FirstFrameTimeInUSec,
+                    response.VideoStats.PipelineLatencyInMSec,
+                    response.VideoStats.LateFramesRatio,
+                    response.VideoStats.AvgFrameLatenessInUSec);
 
             _logger?.AddInfoLogEntry($"Successfully executed {nameof(videoGetStats)} {newCommandID}: {result}");
 
@@ -1437,8 +1432,8 @@ namespace libBelridex
             }
             else if (response.HasDims)
             {
-                width = (int)response.Dims.Width;
-                height = (int)response.Dims.Height;
+                width = response.Dims.Width;
+                height = response.Dims.Height;
                 if (_logger != null)
                     _logger.AddInfoLogEntry(
                                            string.Format("Successfully executed getResolution {0}: {1} x {2}", msgID,
@@ -1581,10 +1576,10 @@ namespace libBelridex
                 _logger.AddInfoLogEntry(string.Format("GetStatus Tombstone {0} on thread {1}", _dest.ToString(),
                                                   Thread.CurrentThread.ManagedThreadId));
             uint msgID = GetNextMessageID();
-            GetStatusMsg status2 = new GetStatusMsg(_se.OutputStream, msgID);
-            ResponseMsg response = SendMessage(status2);
-            var status3 = (Status) response.Status;
-            if (status3 != Status.OK)
+            GetStatusMsg getStatusMsg = new GetStatusMsg(_se.OutputStream, msgID);
+            ResponseMsg response = SendMessage(getStatusMsg);
+            var result = (Status) response.Status;
+            if (result != Status.OK)
             {
                 if (_logger != null)
                     _logger.AddErrorLogEntry(string.Format("Error In the Response Message for getStatus: {0}, {1}",
@@ -1601,7 +1596,7 @@ namespace libBelridex
                 ts.CPULoad = response.Tsstatus.CPULoad;
                 ts.DesktopConnected = response.Tsstatus.DesktopConnected;
                 ts.ApiVersion = response.Tsstatus.ApiVersion;
-                status3 = CheckCfgApiVersion(ts.ApiVersion);
+                result = CheckCfgApiVersion(ts.ApiVersion);
                 ts.SysVersion = response.Tsstatus.SystemVersion;
 
                 // The handle lists are replaced, not appended to, so calling this again does not
@@ -1632,9 +1627,9 @@ namespace libBelridex
                 if (_logger != null)
                     _logger.AddErrorLogEntry(
                                             "ODD - getStatus Returned successfully without the status.");
-                status3 = Status.RESPONSE_ERROR;
+                result = Status.RESPONSE_ERROR;
             }
-            return status3;
+            return result;
         }
 
         /// <summary>
@@ -2009,8 +2004,7 @@ namespace libBelridex
                 if (_logger != null)
                     _logger.AddInfoLogEntry(string.Format("desktopConnect is using authentication", _dest.ToString(),
                                                           Thread.CurrentThread.ManagedThreadId));
-                byte[] encryptedBytes = GetBlowfishBytesFromString(password);
-               dcmsg.SetPassword(ByteString.CopyFrom(encryptedBytes));
+                dcmsg.SetPassword(ByteString.CopyFrom(GetBlowfishBytesFromString(password)));
             }
 
             ResponseMsg response = SendMessage(dcmsg);
@@ -2243,9 +2237,8 @@ namespace libBelridex
             uint msgID = GetNextMessageID();
             RebootMsg msg = new RebootMsg(_se.OutputStream, msgID);
             ResponseMsg response = SendMessage(msg);
-            Status responseStatus = Status.OK;
             PrintSimpleResponseStatus(msgID, (Status)response.Status, "Reboot");
-            return responseStatus;
+            return Status.OK;
         }
 
         /// <summary>
@@ -2741,20 +2734,16 @@ namespace libBelridex
                             switch ((VxdError)rm.Status)
                             {
                                 case VxdError.VXDERROR_RTSPERROR:
-                                    RtspError rtspError = GetRtspError(rm.ErrorInfo);
-                                    _evtBroadcaster.QueueVxdRtspError(_eventListener, handle, rtspError);
+                                    _evtBroadcaster.QueueVxdRtspError(_eventListener, handle, GetRtspError(rm.ErrorInfo));
                                     break;
                                 case VxdError.VXDERROR_HTTPERROR:
-                                    HttpError httpError = GetHttpError(rm.ErrorInfo);
-                                    _evtBroadcaster.QueueVxdHttpError(_eventListener, handle, httpError);
+                                    _evtBroadcaster.QueueVxdHttpError(_eventListener, handle, GetHttpError(rm.ErrorInfo));
                                     break;
                                 case VxdError.VXDERROR_STREAMERROR:
-                                    StreamError streamError = new StreamError(rm.ErrorInfo);
-                                    _evtBroadcaster.QueueVxdStreamError(_eventListener, handle, streamError);
+                                    _evtBroadcaster.QueueVxdStreamError(_eventListener, handle, new StreamError(rm.ErrorInfo));
                                     break;
                                 case VxdError.VXDERROR_FILEIO:
-                                    FileIOError fileIOError = new FileIOError(rm.ErrorInfo);
-                                    _evtBroadcaster.QueueVxdFileIOError(_eventListener, handle, fileIOError);
+                                    _evtBroadcaster.QueueVxdFileIOError(_eventListener, handle, new FileIOError(rm.ErrorInfo));
                                     break;
                                 default:
                                     break;
@@ -3029,14 +3018,14 @@ namespace libBelridex
             return rv;
         }
 
-        private void PrintSimpleResponseStatus(uint msgID, Status response, string commandString)
+        private void PrintSimpleResponseStatus(uint msgID, Status status, string commandString)
         {
-            if (response != Status.OK)
+            if (status != Status.OK)
             {
                 if (_logger != null)
                     _logger.AddErrorLogEntry(
                         string.Format("Error In the Response Message for {0}: {1}, {2} from Tombstone {3}",
-                            commandString, response, msgID, _dest.ToString()));
+                            commandString, status, msgID, _dest.ToString()));
             }
             else
             {
@@ -3063,14 +3052,14 @@ namespace libBelridex
         /// handles the text in 8-character blocks. Null, empty or whitespace-only input throws
         /// InvalidOperationException.
         /// </summary>
-        private byte[] GetBlowfishBytesFromString(string encryptedValueString)
+        private byte[] GetBlowfishBytesFromString(string plainText)
         {
-            if (string.IsNullOrWhiteSpace(encryptedValueString))
+            if (string.IsNullOrWhiteSpace(plainText))
             {
                 throw new InvalidOperationException("Cannot get encrypted bytes from empty string");
             }
 
-            var stringBuilder = new StringBuilder(encryptedValueString);
+            var stringBuilder = new StringBuilder(plainText);
             var encryptedBytes = Enumerable.Repeat((byte) 0x00, 16).ToArray();
             blowfishEncodeHelper(stringBuilder, encryptedBytes, 16);
             return encryptedBytes;
