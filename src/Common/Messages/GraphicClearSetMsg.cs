@@ -15,7 +15,6 @@ namespace libBelridex.Common.Messages
         private readonly Coordinates.Builder _gcsetpos;
         private readonly Size.Builder _gcclearsz;
         private readonly Coordinates.Builder _gcclearpos;
-        private ByteString _gsbs;
 
         public GraphicClearSetMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.GRAPHIC_CLEAR_SET)
@@ -70,8 +69,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         public void SetImage(ByteString bs)
         {
-            _gsbs = bs;
-            _gphcclrset.Image = _gsbs;
+            _gphcclrset.Image = bs;
         }
 
         /// <summary>

@@ -12,7 +12,6 @@ namespace libBelridex.Common.Messages
         private readonly GraphicSet.Builder _gphcset;
         private readonly Size.Builder _gssz;
         private readonly Coordinates.Builder _gspos;
-        private ByteString _gsbs;
 
         public GraphicSetMsg(Stream outstrm, uint msgID)
             : base(outstrm, msgID, CmdType.GRAPHIC_SET)
@@ -51,8 +50,7 @@ namespace libBelridex.Common.Messages
         /// </summary>
         public void SetImage(ByteString bs)
         {
-            _gsbs = bs;
-            _gphcset.Image = _gsbs;
+            _gphcset.Image = bs;
         }
 
         protected override void Attach(Msg.Builder msgBldr)
