@@ -297,191 +297,191 @@ namespace libBelridex.utils {
     private int CalcSerializedSize() {
       // -1 marks the size as not yet computed; any other value is returned without walking the
       // fields again.
-      int num = memoizedSerializedSize;
-      if (num != -1) {
-         return num;
+      int size = memoizedSerializedSize;
+      if (size != -1) {
+         return size;
       }
 
-      num = 0;
+      size = 0;
       if (hasMsgId) {
         // Tag byte plus varint payload. For example, MsgId = 300 needs 9 bits, so 2 varint bytes
         // plus 1 tag byte gives 3.
-        num += pb::CodedOutputStream.ComputeUInt32Size(1, MsgId);
+        size += pb::CodedOutputStream.ComputeUInt32Size(1, MsgId);
       }
       if (hasCmd) {
         // The enum is sized as its int value. A negative value is sign-extended and takes 10
         // varint bytes.
-        num += pb::CodedOutputStream.ComputeEnumSize(2, (int) Cmd);
+        size += pb::CodedOutputStream.ComputeEnumSize(2, (int) Cmd);
       }
       if (hasDesktopConnect) {
         // Each message field counts its tag, its length prefix and the nested message's own
         // serialized size.
-        num += pb::CodedOutputStream.ComputeMessageSize(3, DesktopConnect);
+        size += pb::CodedOutputStream.ComputeMessageSize(3, DesktopConnect);
       }
       if (hasLayerAdd) {
-        num += pb::CodedOutputStream.ComputeMessageSize(4, LayerAdd);
+        size += pb::CodedOutputStream.ComputeMessageSize(4, LayerAdd);
       }
       if (hasLayerDelete) {
-        num += pb::CodedOutputStream.ComputeMessageSize(5, LayerDelete);
+        size += pb::CodedOutputStream.ComputeMessageSize(5, LayerDelete);
       }
       if (hasLayerModify) {
-        num += pb::CodedOutputStream.ComputeMessageSize(6, LayerModify);
+        size += pb::CodedOutputStream.ComputeMessageSize(6, LayerModify);
       }
       if (hasGraphicSet) {
-        num += pb::CodedOutputStream.ComputeMessageSize(7, GraphicSet);
+        size += pb::CodedOutputStream.ComputeMessageSize(7, GraphicSet);
       }
       if (hasGraphicClear) {
-        num += pb::CodedOutputStream.ComputeMessageSize(8, GraphicClear);
+        size += pb::CodedOutputStream.ComputeMessageSize(8, GraphicClear);
       }
       if (hasGraphicClearSet) {
-        num += pb::CodedOutputStream.ComputeMessageSize(9, GraphicClearSet);
+        size += pb::CodedOutputStream.ComputeMessageSize(9, GraphicClearSet);
       }
       if (hasVideoAdd) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoAddFieldNumber, VideoAdd);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoAddFieldNumber, VideoAdd);
       }
       if (hasVideoDelete) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoDeleteFieldNumber, VideoDelete);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoDeleteFieldNumber, VideoDelete);
       }
       if (hasVideoModify) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoModifyFieldNumber, VideoModify);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoModifyFieldNumber, VideoModify);
       }
       if (hasVideoPause) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoPauseFieldNumber, VideoPause);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoPauseFieldNumber, VideoPause);
       }
       if (hasVideoPlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoPlayFieldNumber, VideoPlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoPlayFieldNumber, VideoPlay);
       }
       if (hasGetVideoInfo) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GetVideoInfoFieldNumber, GetVideoInfo);
+        size += pb::CodedOutputStream.ComputeMessageSize(GetVideoInfoFieldNumber, GetVideoInfo);
       }
       if (hasLayerRaise) {
-        num += pb::CodedOutputStream.ComputeMessageSize(LayerRaiseFieldNumber, LayerRaise);
+        size += pb::CodedOutputStream.ComputeMessageSize(LayerRaiseFieldNumber, LayerRaise);
       }
       if (hasNTPServerSet) {
-        num += pb::CodedOutputStream.ComputeMessageSize(NTPServerSetFieldNumber, NTPServerSet);
+        size += pb::CodedOutputStream.ComputeMessageSize(NTPServerSetFieldNumber, NTPServerSet);
       }
       if (hasGroupModification) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GroupModificationFieldNumber, GroupModification);
+        size += pb::CodedOutputStream.ComputeMessageSize(GroupModificationFieldNumber, GroupModification);
       }
       if (hasGroupPlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GroupPlayFieldNumber, GroupPlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(GroupPlayFieldNumber, GroupPlay);
       }
       if (hasFileDownload) {
-        num += pb::CodedOutputStream.ComputeMessageSize(FileDownloadFieldNumber, FileDownload);
+        size += pb::CodedOutputStream.ComputeMessageSize(FileDownloadFieldNumber, FileDownload);
       }
       if (hasFileInstall) {
-        num += pb::CodedOutputStream.ComputeMessageSize(FileInstallFieldNumber, FileInstall);
+        size += pb::CodedOutputStream.ComputeMessageSize(FileInstallFieldNumber, FileInstall);
       }
       if (hasVideoSnapshot) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoSnapshotFieldNumber, VideoSnapshot);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoSnapshotFieldNumber, VideoSnapshot);
       }
       if (hasVideoStepForward) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoStepForwardFieldNumber, VideoStepForward);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoStepForwardFieldNumber, VideoStepForward);
       }
       if (hasVideoStepBackward) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoStepBackwardFieldNumber, VideoStepBackward);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoStepBackwardFieldNumber, VideoStepBackward);
       }
       if (hasGroupStepForward) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GroupStepForwardFieldNumber, GroupStepForward);
+        size += pb::CodedOutputStream.ComputeMessageSize(GroupStepForwardFieldNumber, GroupStepForward);
       }
       if (hasGroupStepBackward) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GroupStepBackwardFieldNumber, GroupStepBackward);
+        size += pb::CodedOutputStream.ComputeMessageSize(GroupStepBackwardFieldNumber, GroupStepBackward);
       }
       if (hasGroupModificationMulti) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GroupModificationMultiFieldNumber, GroupModificationMulti);
+        size += pb::CodedOutputStream.ComputeMessageSize(GroupModificationMultiFieldNumber, GroupModificationMulti);
       }
       if (hasVideoOverlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoOverlayFieldNumber, VideoOverlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoOverlayFieldNumber, VideoOverlay);
       }
       if (hasGetVideoStats) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GetVideoStatsFieldNumber, GetVideoStats);
+        size += pb::CodedOutputStream.ComputeMessageSize(GetVideoStatsFieldNumber, GetVideoStats);
       }
       if (hasSyslogmark) {
-        num += pb::CodedOutputStream.ComputeMessageSize(SyslogmarkFieldNumber, Syslogmark);
+        size += pb::CodedOutputStream.ComputeMessageSize(SyslogmarkFieldNumber, Syslogmark);
       }
       if (hasTimeZoneSet) {
-        num += pb::CodedOutputStream.ComputeMessageSize(TimeZoneSetFieldNumber, TimeZoneSet);
+        size += pb::CodedOutputStream.ComputeMessageSize(TimeZoneSetFieldNumber, TimeZoneSet);
       }
       if (hasVideoSetMaxToPrimary) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToPrimaryFieldNumber, VideoSetMaxToPrimary);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToPrimaryFieldNumber, VideoSetMaxToPrimary);
       }
       if (hasVideoSetMaxToSecondary) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToSecondaryFieldNumber, VideoSetMaxToSecondary);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToSecondaryFieldNumber, VideoSetMaxToSecondary);
       }
       if (hasVideoSetMaxToIFrame) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToIFrameFieldNumber, VideoSetMaxToIFrame);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoSetMaxToIFrameFieldNumber, VideoSetMaxToIFrame);
       }
       if (hasVideoElementControl) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoElementControlFieldNumber, VideoElementControl);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoElementControlFieldNumber, VideoElementControl);
       }
       if (hasVideoRotate) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoRotateFieldNumber, VideoRotate);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoRotateFieldNumber, VideoRotate);
       }
       if (hasVideoQueueFrames) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoQueueFramesFieldNumber, VideoQueueFrames);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoQueueFramesFieldNumber, VideoQueueFrames);
       }
       if (hasAudioAdd) {
-        num += pb::CodedOutputStream.ComputeMessageSize(AudioAddFieldNumber, AudioAdd);
+        size += pb::CodedOutputStream.ComputeMessageSize(AudioAddFieldNumber, AudioAdd);
       }
       if (hasAudioDelete) {
-        num += pb::CodedOutputStream.ComputeMessageSize(AudioDeleteFieldNumber, AudioDelete);
+        size += pb::CodedOutputStream.ComputeMessageSize(AudioDeleteFieldNumber, AudioDelete);
       }
       if (hasAudioPause) {
-        num += pb::CodedOutputStream.ComputeMessageSize(AudioPauseFieldNumber, AudioPause);
+        size += pb::CodedOutputStream.ComputeMessageSize(AudioPauseFieldNumber, AudioPause);
       }
       if (hasAudioPlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(AudioPlayFieldNumber, AudioPlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(AudioPlayFieldNumber, AudioPlay);
       }
       if (hasGetAudioInfo) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GetAudioInfoFieldNumber, GetAudioInfo);
+        size += pb::CodedOutputStream.ComputeMessageSize(GetAudioInfoFieldNumber, GetAudioInfo);
       }
       if (hasGetVideoCellInfo) {
-        num += pb::CodedOutputStream.ComputeMessageSize(GetVideoCellInfoFieldNumber, GetVideoCellInfo);
+        size += pb::CodedOutputStream.ComputeMessageSize(GetVideoCellInfoFieldNumber, GetVideoCellInfo);
       }
       if (hasAuthenticationUpdate) {
-        num += pb::CodedOutputStream.ComputeMessageSize(AuthenticationUpdateFieldNumber, AuthenticationUpdate);
+        size += pb::CodedOutputStream.ComputeMessageSize(AuthenticationUpdateFieldNumber, AuthenticationUpdate);
       }
       if (hasSpinnerConfigure) {
-        num += pb::CodedOutputStream.ComputeMessageSize(SpinnerConfigureFieldNumber, SpinnerConfigure);
+        size += pb::CodedOutputStream.ComputeMessageSize(SpinnerConfigureFieldNumber, SpinnerConfigure);
       }
       if (hasSpinnerShow) {
-        num += pb::CodedOutputStream.ComputeMessageSize(SpinnerShowFieldNumber, SpinnerShow);
+        size += pb::CodedOutputStream.ComputeMessageSize(SpinnerShowFieldNumber, SpinnerShow);
       }
       if (hasVideoStop) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoStopFieldNumber, VideoStop);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoStopFieldNumber, VideoStop);
       }
       if (hasEnableLiveTimestamp) {
-        num += pb::CodedOutputStream.ComputeMessageSize(EnableLiveTimestampFieldNumber, EnableLiveTimestamp);
+        size += pb::CodedOutputStream.ComputeMessageSize(EnableLiveTimestampFieldNumber, EnableLiveTimestamp);
       }
       if (hasConfigureAnalyticsOverlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(ConfigureAnalyticsOverlayFieldNumber, ConfigureAnalyticsOverlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(ConfigureAnalyticsOverlayFieldNumber, ConfigureAnalyticsOverlay);
       }
       if (hasConfigureLatencyMeasurementMode) {
-        num += pb::CodedOutputStream.ComputeMessageSize(ConfigureLatencyMeasurementModeFieldNumber, ConfigureLatencyMeasurementMode);
+        size += pb::CodedOutputStream.ComputeMessageSize(ConfigureLatencyMeasurementModeFieldNumber, ConfigureLatencyMeasurementMode);
       }
       if (hasPtzNotification) {
-        num += pb::CodedOutputStream.ComputeMessageSize(PtzNotificationFieldNumber, PtzNotification);
+        size += pb::CodedOutputStream.ComputeMessageSize(PtzNotificationFieldNumber, PtzNotification);
       }
       if (hasVideoSetLowLatencyMode) {
-        num += pb::CodedOutputStream.ComputeMessageSize(VideoSetLowLatencyModeFieldNumber, VideoSetLowLatencyMode);
+        size += pb::CodedOutputStream.ComputeMessageSize(VideoSetLowLatencyModeFieldNumber, VideoSetLowLatencyMode);
       }
       if (hasFtpSetPassword) {
-        num += pb::CodedOutputStream.ComputeMessageSize(FtpSetPasswordFieldNumber, FtpSetPassword);
+        size += pb::CodedOutputStream.ComputeMessageSize(FtpSetPasswordFieldNumber, FtpSetPassword);
       }
       if (hasConfigOnvifAnalyticsOverlay) {
-        num += pb::CodedOutputStream.ComputeMessageSize(ConfigOnvifAnalyticsOverlayFieldNumber, ConfigOnvifAnalyticsOverlay);
+        size += pb::CodedOutputStream.ComputeMessageSize(ConfigOnvifAnalyticsOverlayFieldNumber, ConfigOnvifAnalyticsOverlay);
       }
       if (hasExportAdd) {
-        num += pb::CodedOutputStream.ComputeMessageSize(ExportAddFieldNumber, ExportAdd);
+        size += pb::CodedOutputStream.ComputeMessageSize(ExportAddFieldNumber, ExportAdd);
       }
       if (hasExportDelete) {
-        num += pb::CodedOutputStream.ComputeMessageSize(ExportDeleteFieldNumber, ExportDelete);
+        size += pb::CodedOutputStream.ComputeMessageSize(ExportDeleteFieldNumber, ExportDelete);
       }
       // Unknown fields kept from parsing are counted, so re-serializing a parsed message keeps
       // bytes this type does not recognise.
-      num += UnknownFields.SerializedSize;
-      memoizedSerializedSize = num;
-      return num;
+      size += UnknownFields.SerializedSize;
+      memoizedSerializedSize = size;
+      return size;
     }
 
     #region Parsing Constructors

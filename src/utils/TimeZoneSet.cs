@@ -55,10 +55,10 @@ namespace libBelridex.utils
             // Computes and caches the size before writing, so later SerializedSize reads return
             // the cached value.
             this.CalcSerializedSize();
-            string[] strArray = _timeZoneSetFieldNames;
+            string[] field_names = _timeZoneSetFieldNames;
             if (this.hasTz)
             {
-                output.WriteString(1, strArray[0], this.Tz);
+                output.WriteString(1, field_names[0], this.Tz);
             }
 
             this.UnknownFields.WriteTo(output);
@@ -68,10 +68,10 @@ namespace libBelridex.utils
         {
             get
             {
-                int memoizedSerializedSize = this.memoizedSerializedSize;
-                if (memoizedSerializedSize != -1)
+                int size = this.memoizedSerializedSize;
+                if (size != -1)
                 {
-                    return memoizedSerializedSize;
+                    return size;
                 }
 
                 return this.CalcSerializedSize();
@@ -80,21 +80,21 @@ namespace libBelridex.utils
 
         private int CalcSerializedSize()
         {
-            int memoizedSerializedSize = this.memoizedSerializedSize;
-            if (memoizedSerializedSize != -1)
+            int size = this.memoizedSerializedSize;
+            if (size != -1)
             {
-                return memoizedSerializedSize;
+                return size;
             }
 
-            memoizedSerializedSize = 0;
+            size = 0;
             if (this.hasTz)
             {
-                memoizedSerializedSize += CodedOutputStream.ComputeStringSize(1, this.Tz);
+                size += CodedOutputStream.ComputeStringSize(1, this.Tz);
             }
 
-            memoizedSerializedSize += this.UnknownFields.SerializedSize;
-            this.memoizedSerializedSize = memoizedSerializedSize;
-            return memoizedSerializedSize;
+            size += this.UnknownFields.SerializedSize;
+            this.memoizedSerializedSize = size;
+            return size;
         }
 
         public static TimeZoneSet ParseFrom(ByteString data)
@@ -317,21 +317,21 @@ namespace libBelridex.utils
                 // Created only once an unknown field appears, seeded with the existing unknown
                 // fields so they are kept rather than replaced.
                 UnknownFieldSet.Builder unknownFields = null;
-                uint num;
-                string str;
-                while (input.ReadTag(out num, out str))
+                uint tag;
+                string field_name;
+                while (input.ReadTag(out tag, out field_name))
                 {
                     // A tag of 0 with a name means the reader identifies fields by name, so the
                     // name is mapped to its numeric tag.
-                    if (num == 0U && str != null)
+                    if (tag == 0U && field_name != null)
                     {
                         // BinarySearch needs _timeZoneSetFieldNames sorted ordinally, and
                         // _timeZoneSetFieldTags must stay index-aligned with it when fields are
                         // added.
-                        int index = Array.BinarySearch(_timeZoneSetFieldNames, str, StringComparer.Ordinal);
+                        int index = Array.BinarySearch(_timeZoneSetFieldNames, field_name, StringComparer.Ordinal);
                         if (index >= 0)
                         {
-                            num = _timeZoneSetFieldTags[index];
+                            tag = _timeZoneSetFieldTags[index];
                         }
                         else
                         {
@@ -340,19 +340,19 @@ namespace libBelridex.utils
                                 unknownFields = UnknownFieldSet.CreateBuilder(this.UnknownFields);
                             }
 
-                            this.ParseUnknownField(input, unknownFields, extensionRegistry, num, str);
+                            this.ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                             continue;
                         }
                     }
 
-                    switch (num)
+                    switch (tag)
                     {
                         case 0U:
                             throw InvalidProtocolBufferException.InvalidTag();
                         default:
                             // An end-group tag ends this message inside an enclosing group;
                             // unknown fields collected so far are stored before returning.
-                            if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(num))
+                            if (Google.ProtocolBuffers.WireFormat.IsEndGroupTag(tag))
                             {
                                 if (unknownFields != null)
                                 {
@@ -367,7 +367,7 @@ namespace libBelridex.utils
                                 unknownFields = UnknownFieldSet.CreateBuilder(this.UnknownFields);
                             }
 
-                            this.ParseUnknownField(input, unknownFields, extensionRegistry, num, str);
+                            this.ParseUnknownField(input, unknownFields, extensionRegistry, tag, field_name);
                             break;
                         case 10U:
                             // Tag 10 is field 1 with wire type 2 (length-delimited): (1 << 3) | 2
