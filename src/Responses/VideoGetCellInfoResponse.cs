@@ -20,7 +20,7 @@ namespace libBelridex.Responses
 		/// as not filled in. A new instance is built on each read, so callers never share one
 		/// object.
 		/// </summary>
-		private static VideoCellChange _Uninitialized
+		private static VideoCellChange Uninitialized
 		{
 			get
 			{
@@ -46,7 +46,7 @@ namespace libBelridex.Responses
 		/// </summary>
 		/// <param name="result">FAILED</param>
 		public VideoGetCellInfoResponse(Status result)
-			: this(result, _Uninitialized)
+			: this(result, Uninitialized)
 		{ }
 
 		/// <summary>

@@ -24,12 +24,12 @@ namespace libBelridex.Common.Messages
             cis.ReadFixed32(ref sync);
             if (sync == 0x1234)
             {
-                uint tempSize = cis.ReadRawVarint32();
-                if (tempSize > 0)
+                uint bodyLength = cis.ReadRawVarint32();
+                if (bodyLength > 0)
                 {
                     // The limit stops the merge at the declared length, so trailing bytes in the
                     // buffer are not parsed.
-                    int limit = cis.PushLimit((int) tempSize);
+                    int limit = cis.PushLimit((int) bodyLength);
 
                     ResponseMsg.Builder builder =
                         new ResponseMsg.Builder().Clone();
